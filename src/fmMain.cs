@@ -12,7 +12,8 @@ namespace FlightSimFirstOfcV2
     {
         public static bool connectionFlag;
         public static bool rdyForReset;
-      
+        private bool payloadLoaded;
+        private int counterPayload, payloadCounter, randomPayloadTime, currentPaxLoaded, counter;
 
         public fmMain()
         {

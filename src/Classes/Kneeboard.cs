@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FSUIPC;
-using FSUIPC.Enum;
 
 namespace FlightSimFirstOfcV2.Classes
 {

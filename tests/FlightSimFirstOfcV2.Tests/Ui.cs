@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FlightSimFirstOfcV2;
+using FlightSimFirstOfcV2.Classes;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FlightSimFirstOfcV2.Tests
+{
+    /// <summary>Drives the program's forms as a user would: their controls, clicks and timers.</summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public static T Get<T>(object owner, string name) =>
+            (T)(owner as Type ?? owner.GetType()).GetField(name, Any).GetValue(owner is Type ? null : owner);
+
+        public static object Call(object owner, string method, params object[] args) =>
+            owner.GetType().GetMethod(method, Any).Invoke(owner, args);
+
+        /// <summary>Opens the main window as Program.Main does and runs its Load.</summary>
+        public static fmMain Main()
+        {
+            var form = new fmMain();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Runs action and answers every message box it shows with the button named answer
+        /// (closing it when there is none), returning their texts.</summary>
+        public static List<string> Answer(Action action, string answer = null)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    seen.Add(Get<string>(box, "msgbox_text"));
+                    var button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                    if (button != null) button.PerformClick(); else box.Close();
+                }
+            };
+            timer.Start();
+            try { action(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+    }
+}
