@@ -112,11 +112,9 @@ namespace FlightSimFirstOfcV2
                     setTOLDData();
 
                     // The aircraft type is the bare file name. For example,
-                    // "C:\FSFO\Aircraft\B737.cfg" gives "\B737.cfg", and removing the backslash
-                    // and ".cfg" leaves "B737". Removing ".cfg" applies anywhere in the name, not
-                    // only at the end.
-                    int acftFileDir = acftFilePath.LastIndexOf(@"\");
-                    string acftFileName = acftFilePath.Substring(acftFileDir);
+                    // "C:\FSFO\Aircraft\B737.cfg" gives "B737.cfg", and removing ".cfg" leaves
+                    // "B737". Removing ".cfg" applies anywhere in the name, not only at the end.
+                    string acftFileName = Path.GetFileName(acftFilePath);
                     string acftType = acftFileName.Replace(@"\", "").Replace(".cfg", "");
                     txtAcftProfile.Text = acftType;
 

@@ -47,14 +47,14 @@ namespace FlightSimFirstOfcV2.Forms
                 // Strips the folder prefix and ".txt" to leave a bare name, so
                 // mainDir\Aircraft\TOLD\B738.txt gives "B738". Replace removes the text wherever
                 // it appears in the name.
-                cbTOLD.Items.Add(s.Replace(Utility.mainDir + lListTOLD + @"\", "").Replace(".txt", ""));
+                cbTOLD.Items.Add(Path.GetFileName(s).Replace(".txt", ""));
             }
 
             foreach (var s in ChkLstFileList)
             {
                // Checklist entries strip ".cfg" instead, so files with other extensions show their
                // extension in the list.
-               cbChkLst.Items.Add(s.Replace(Utility.mainDir + lListChkLst + @"\", "").Replace(".cfg", ""));
+               cbChkLst.Items.Add(Path.GetFileName(s).Replace(".cfg", ""));
             }
 
         }
@@ -599,7 +599,7 @@ namespace FlightSimFirstOfcV2.Forms
                         activeAcftprofile = filename;
                        // Replaces the type read from the file with the file's own name, so a later
                        // save goes back to the same file. "...\Aircraft\B738.cfg" gives "B738".
-                       var lacftType = filename.Substring(filename.LastIndexOf(@"\")).Replace(@"\", "").Replace(".cfg", "");
+                       var lacftType = Path.GetFileName(filename).Replace(".cfg", "");
                        txtAcftType.Text = lacftType;
                    }
                     catch (Exception)
@@ -640,9 +640,8 @@ namespace FlightSimFirstOfcV2.Forms
                     var filename = openFileDialog1.FileName;
                     // Only the file name is kept, not its folder. txtAcftImg_TextChanged always
                     // looks for it under Aircraft\Images, so "D:\pics\b738.jpg" becomes "b738.jpg"
-                    // and is looked up there. Substring keeps the leading '\', which Replace then
-                    // strips.
-                    var lacftImg = filename.Substring(filename.LastIndexOf(@"\")).Replace(@"\", "");
+                    // and is looked up there.
+                    var lacftImg = Path.GetFileName(filename);
                     txtAcftImg.Text = lacftImg;
                 }
                 catch (Exception exc)

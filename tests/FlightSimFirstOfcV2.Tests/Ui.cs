@@ -16,8 +16,12 @@ namespace FlightSimFirstOfcV2.Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
-        public static T Get<T>(object owner, string name) =>
-            (T)(owner as Type ?? owner.GetType()).GetField(name, Any).GetValue(owner is Type ? null : owner);
+        public static T Get<T>(object owner, string name)
+        {
+            var type = owner as Type ?? owner.GetType();
+            while (type.GetField(name, Any) == null) type = type.BaseType;
+            return (T)type.GetField(name, Any).GetValue(owner is Type ? null : owner);
+        }
 
         public static object Call(object owner, string method, params object[] args) =>
             owner.GetType().GetMethod(method, Any).Invoke(owner, args);
@@ -32,13 +36,19 @@ namespace FlightSimFirstOfcV2.Tests
         }
 
         /// <summary>Runs action and answers every message box it shows with the button named answer
-        /// (closing it when there is none), returning their texts.</summary>
-        public static List<string> Answer(Action action, string answer = null)
+        /// (closing it when there is none), returning their texts. With dialog, answer is the file
+        /// typed into that file dialog when it opens.</summary>
+        public static List<string> Answer(Action action, string answer = null, FileDialog dialog = null)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                if (dialog != null && Get<Form>(dialog, "form").Visible)
+                {
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = answer;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
                     seen.Add(Get<string>(box, "msgbox_text"));
