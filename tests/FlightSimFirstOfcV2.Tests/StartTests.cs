@@ -14,5 +14,19 @@ namespace FlightSimFirstOfcV2.Tests
             Assert.True(form.Visible);
             form.Dispose();
         }
+
+        [Theory]
+        [InlineData("aircraftProfileToolStripMenuItem", typeof(Forms.AircraftProfile))]
+        [InlineData("n1PanelToolStripMenuItem", typeof(Forms.N1Panel))]
+        [InlineData("failurePanelToolStripMenuItem", typeof(Forms.MxFailurePnl))]
+        public void OptionsMenuOpensItsForm(string item, System.Type formType)
+        {
+            var form = Ui.Main();
+            Assert.Empty(Ui.Answer(Ui.Get<ToolStripMenuItem>(form, item).PerformClick));
+            var opened = Classes.Utility.IsFormAlreadyOpen(formType);
+            Assert.NotNull(opened.Icon);
+            opened.Dispose();
+            form.Dispose();
+        }
     }
 }
