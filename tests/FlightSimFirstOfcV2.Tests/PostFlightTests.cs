@@ -1,17 +1,16 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
+using FlightSimFirstOfcV2.Classes;
 using Xunit;
 
 namespace FlightSimFirstOfcV2.Tests
 {
     public class PostFlightTests : IDisposable
     {
-        static readonly Assembly app = typeof(fmMain).Assembly;
         readonly fmMain form = Ui.Main();
-        readonly string logBook = Path.Combine(Ui.Get<string>(Class("Utility"), "mainDir"), "LogBook.txt");
+        readonly string logBook = Path.Combine(Utility.mainDir, "LogBook.txt");
         readonly string saved;
 
         public PostFlightTests() { saved = File.ReadAllText(logBook); }
@@ -21,7 +20,7 @@ namespace FlightSimFirstOfcV2.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             File.WriteAllText(logBook, saved);
             fmMain.rdyForReset = false;
-            Class("FlightData").GetMethod("ClearLogBookData").Invoke(null, null);
+            FlightData.ClearLogBookData();
         }
 
         T Open<T>(string menuItem)
@@ -30,19 +29,15 @@ namespace FlightSimFirstOfcV2.Tests
             return Application.OpenForms.OfType<T>().Single();
         }
 
-        static Type Class(string name) => app.GetType("FlightSimFirstOfcV2.Classes." + name);
-
         static void Fly()
         {
-            foreach (var (cls, field, value) in new (string, string, object)[] {
-                ("FlightData", "fltNum", "FS123"), ("FlightData", "fltAlt", "35000"), ("FlightData", "fltRte", "KJFK DCT KBOS "),
-                ("FlightData", "takeOffTime", "12:00"), ("FlightData", "takeOffTimeZulu", "17:00"), ("FlightData", "takeOffSpd", "145"),
-                ("FlightData", "takeOffFuel", "20000"), ("FlightData", "takeOffN1", "92"), ("FlightData", "LndgTime", "13:05"),
-                ("FlightData", "LndgTimeZulu", "18:05"), ("FlightData", "LndgSpd", "138"), ("FlightData", "LndgVSpd", "-180"),
-                ("FlightData", "LndgN1", "31"), ("FlightData", "LndgFuel", "12000"), ("FlightData", "tripTimeTotalMin", 65),
-                ("AirportData", "fmAiportID", "KJFK"), ("AirportData", "toAiportID", "KBOS"),
-                ("Dispatcher", "acftReg", "N738FS"), ("Dispatcher", "acftType", "B738") })
-                Class(cls).GetField(field).SetValue(null, value);
+            FlightData.fltNum = "FS123"; FlightData.fltAlt = "35000"; FlightData.fltRte = "KJFK DCT KBOS ";
+            FlightData.takeOffTime = "12:00"; FlightData.takeOffTimeZulu = "17:00"; FlightData.takeOffSpd = "145";
+            FlightData.takeOffFuel = "20000"; FlightData.takeOffN1 = "92"; FlightData.LndgTime = "13:05";
+            FlightData.LndgTimeZulu = "18:05"; FlightData.LndgSpd = "138"; FlightData.LndgVSpd = "-180";
+            FlightData.LndgN1 = "31"; FlightData.LndgFuel = "12000"; FlightData.tripTimeTotalMin = 65;
+            AirportData.fmAiportID = "KJFK"; AirportData.toAiportID = "KBOS";
+            Dispatcher.acftReg = "N738FS"; Dispatcher.acftType = "B738";
         }
 
         [Fact]
