@@ -661,6 +661,12 @@ namespace FlightSimFirstOfcV2.Classes
                         // empty string.
                         Weather.wxsourse = (filelineStrip[1]);
                     }
+                    // The NOAA FTP server, host[:port]; empty keeps the default.
+                    if (string.Equals(filelineStrip[0], "wxServer"))
+                    {
+                        if (filelineStrip[1] != "")
+                            Weather.wxServer = filelineStrip[1];
+                    }
                     //Passenger and Payload default settings
                     if (string.Equals(filelineStrip[0], "minLoad"))
                     {

@@ -18,6 +18,7 @@ namespace FlightSimFirstOfcV2.Classes
     {
         #region local variables
         public static string wxsourse = "";
+        public static string wxServer = "tgftp.nws.noaa.gov";
         public static string wxData = "";
         
         public static string advWxData = "";
@@ -242,7 +243,7 @@ namespace FlightSimFirstOfcV2.Classes
                 // length are assembled in full.
                 byte[] _tmp = new byte[8192];
                 FtpWebRequest request = (FtpWebRequest)
-               WebRequest.Create("ftp://tgftp.nws.noaa.gov/data/observations/metar/stations/" + icao + ".TXT");
+               WebRequest.Create("ftp://" + wxServer + "/data/observations/metar/stations/" + icao + ".TXT");
                 
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
                 
