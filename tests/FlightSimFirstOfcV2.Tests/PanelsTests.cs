@@ -1,9 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using FlightSimFirstOfcV2.Classes;
 using FlightSimFirstOfcV2.Forms;
 using Xunit;
 
@@ -12,8 +12,7 @@ namespace FlightSimFirstOfcV2.Tests
     /// <summary>The kneeboard, checklist profiles and about forms, opened from the main window's menus.</summary>
     public class PanelsTests
     {
-        static readonly string dir = Path.GetDirectoryName(typeof(fmMain).Assembly.Location);
-        static readonly Type checkLists = typeof(fmMain).Assembly.GetType("FlightSimFirstOfcV2.Classes.CheckLists");
+        static readonly string testChkLst = Path.Combine(Path.GetDirectoryName(typeof(fmMain).Assembly.Location), "Aircraft", "Checklists", "PanelsTest.cfg");
 
         /// <summary>Clicks the menu item twice and returns the one form of type T it opened.</summary>
         static T OpenTwice<T>(fmMain form, string menuItem) where T : Form
@@ -26,21 +25,18 @@ namespace FlightSimFirstOfcV2.Tests
         [Fact]
         public void KneeboardShowsTheDiagramPagesOfTheRouteTyped()
         {
-            using (new TempData("BIN", "NavData").File("NavData/runways.xml", "<data/>").File("NavData/transAlt.cfg", ""))
-            {
-                File.Delete(Path.Combine(dir, "BIN", "fmAirportDgrm.html"));
-                File.Delete(Path.Combine(dir, "BIN", "toAirportDgrm.html"));
-                var form = Ui.Main();
-                var kneeboard = OpenTwice<KneeBoard>(form, "kneeboardToolStripMenuItem");  // before any page is written
-                Ui.Get<TextBox>(form, "txtFromICAO").Text = "KJFK";
-                Ui.Get<TextBox>(form, "txtToICAO").Text = "KLAX";
-                Ui.Get<Button>(kneeboard, "btnDeparture").PerformClick();
-                Assert.Contains("(KJFK)", File.ReadAllText(Ui.Get<string>(kneeboard, "diagramPage")));
-                Ui.Get<Button>(kneeboard, "btnArrival").PerformClick();
-                Assert.Contains("(KLAX)", File.ReadAllText(Ui.Get<string>(kneeboard, "diagramPage")));
-                kneeboard.Dispose();
-                form.Dispose();
-            }
+            var form = Ui.Main();
+            File.Delete(Path.Combine(Utility.mainDir, "BIN", "fmAirportDgrm.html"));
+            File.Delete(Path.Combine(Utility.mainDir, "BIN", "toAirportDgrm.html"));
+            var kneeboard = OpenTwice<KneeBoard>(form, "kneeboardToolStripMenuItem");  // before any page is written
+            Ui.Get<TextBox>(form, "txtFromICAO").Text = "KJFK";
+            Ui.Get<TextBox>(form, "txtToICAO").Text = "KBOS";
+            Ui.Get<Button>(kneeboard, "btnDeparture").PerformClick();
+            Assert.Contains("(KJFK)", File.ReadAllText(Ui.Get<string>(kneeboard, "diagramPage")));
+            Ui.Get<Button>(kneeboard, "btnArrival").PerformClick();
+            Assert.Contains("(KBOS)", File.ReadAllText(Ui.Get<string>(kneeboard, "diagramPage")));
+            kneeboard.Dispose();
+            form.Dispose();
         }
 
         [Fact]
@@ -48,58 +44,55 @@ namespace FlightSimFirstOfcV2.Tests
         {
             string sim = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", sim);
-            using (new TempData("Aircraft", "Aircraft/Checklists").File("Aircraft/Checklists/PanelsTest.cfg", "bs=95,Doors,pf095,2,0"))
-            {
-                var form = Ui.Main();
-                var checklist = OpenTwice<Checklist>(form, "checklistProfilesToolStripMenuItem");
-                Ui.Get<ComboBox>(checklist, "cbChkLst").SelectedItem = "PanelsTest";
-                Assert.Equal("bs=95,Doors,pf095,2,0", Ui.Get<TextBox>(checklist, "txtChkLst").Text);
-                Ui.Get<TextBox>(checklist, "txtChkLst").Text = "bs=95,Doors armed,pf095,2,0";
-                Assert.Equal(new[] { "PanelsTest has been saved" }, Ui.Answer(Ui.Get<Button>(checklist, "btnSave").PerformClick, "OK"));
+            File.WriteAllText(testChkLst, "bs=95,Doors,pf095,2,0");
+            var form = Ui.Main();
+            var checklist = OpenTwice<Checklist>(form, "checklistProfilesToolStripMenuItem");
+            Ui.Get<ComboBox>(checklist, "cbChkLst").SelectedItem = "PanelsTest";
+            Assert.Equal("bs=95,Doors,pf095,2,0", Ui.Get<TextBox>(checklist, "txtChkLst").Text);
+            Ui.Get<TextBox>(checklist, "txtChkLst").Text = "bs=95,Doors armed,pf095,2,0";
+            Assert.Equal(new[] { "PanelsTest has been saved" }, Ui.Answer(Ui.Get<Button>(checklist, "btnSave").PerformClick, "OK"));
 
-                checkLists.GetField("chkLstCfg").SetValue(null, "PanelsTest.cfg");  // as the aircraft profile's chkLst=PanelsTest sets it
-                Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
-                try
-                {
-                    Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage1");  // CHK
-                    Ui.Get<Button>(form, "btnBeforeStartChkLst").PerformClick();
-                    // Each item's name stays in the simulator's message offset while the item waits.
-                    var run = Ui.Get<Thread>(checkLists, "chkListThread");
-                    while (run.IsAlive && !File.ReadAllText(sim).Contains("Doors armed"))
-                        Thread.Sleep(20);
-                    Assert.Contains("Doors armed", File.ReadAllText(sim));
-                    run.Join();
-                }
-                finally
-                {
-                    Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
-                    checkLists.GetField("chkLstCfg").SetValue(null, "");
-                    File.Delete(sim);
-                }
-                checklist.Dispose();
-                form.Dispose();
+            CheckLists.chkLstCfg = "PanelsTest.cfg";  // as the aircraft profile's chkLst=PanelsTest sets it
+            Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+            try
+            {
+                Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage1");  // CHK
+                Ui.Get<Button>(form, "btnBeforeStartChkLst").PerformClick();
+                // Each item's name stays in the simulator's message offset while the item waits.
+                var run = CheckLists.chkListThread;
+                while (run.IsAlive && !File.ReadAllText(sim).Contains("Doors armed"))
+                    Thread.Sleep(20);
+                Assert.Contains("Doors armed", File.ReadAllText(sim));
+                run.Join();
             }
+            finally
+            {
+                Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+                CheckLists.chkLstCfg = "";
+                File.Delete(testChkLst);
+                File.Delete(sim);
+            }
+            checklist.Dispose();
+            form.Dispose();
         }
 
         [Fact]
         public void ChecklistDeleteRemovesTheProfileOnlyWhenConfirmed()
         {
-            using (new TempData("Aircraft", "Aircraft/Checklists").File("Aircraft/Checklists/PanelsTest.cfg", "bs=95,Doors,pf095,2,0"))
-            {
-                var form = Ui.Main();
-                var checklist = OpenTwice<Checklist>(form, "checklistProfilesToolStripMenuItem");
-                var files = Ui.Get<ComboBox>(checklist, "cbChkLst");
-                files.SelectedItem = "PanelsTest";
-                Ui.Answer(Ui.Get<Button>(checklist, "btnDelete").PerformClick, "No");
-                Assert.True(File.Exists(Path.Combine(dir, "Aircraft", "Checklists", "PanelsTest.cfg")));
-                files.SelectedItem = "PanelsTest";
-                Assert.Equal(new[] { "Are you sure you want to delete this file?", "File Deleted" },
-                    Ui.Answer(Ui.Get<Button>(checklist, "btnDelete").PerformClick, "Yes"));
-                Assert.False(File.Exists(Path.Combine(dir, "Aircraft", "Checklists", "PanelsTest.cfg")));
-                Assert.DoesNotContain("PanelsTest", files.Items.Cast<string>());
-                checklist.Dispose();
-                form.Dispose();
-            }
+            File.WriteAllText(testChkLst, "bs=95,Doors,pf095,2,0");
+            var form = Ui.Main();
+            var checklist = OpenTwice<Checklist>(form, "checklistProfilesToolStripMenuItem");
+            var files = Ui.Get<ComboBox>(checklist, "cbChkLst");
+            files.SelectedItem = "PanelsTest";
+            Ui.Answer(Ui.Get<Button>(checklist, "btnDelete").PerformClick, "No");
+            Assert.True(File.Exists(testChkLst));
+            files.SelectedItem = "PanelsTest";
+            Assert.Equal(new[] { "Are you sure you want to delete this file?", "File Deleted" },
+                Ui.Answer(Ui.Get<Button>(checklist, "btnDelete").PerformClick, "Yes"));
+            Assert.False(File.Exists(testChkLst));
+            Assert.DoesNotContain("PanelsTest", files.Items.Cast<string>());
+            checklist.Dispose();
+            form.Dispose();
         }
 
         [Fact]
@@ -112,39 +105,6 @@ namespace FlightSimFirstOfcV2.Tests
             Assert.Equal("FSUIPC client library version " + FSUIPC.FSUIPCConnection.DLLVersion, Ui.Get<Label>(about, "lblFSUIPCVersion").Text);
             about.Dispose();
             form.Dispose();
-        }
-
-        /// <summary>Makes the folders and files (relative to the output) that are missing, and
-        /// removes only those again.</summary>
-        sealed class TempData : IDisposable
-        {
-            readonly List<string> made = new List<string>();
-
-            public TempData(params string[] folders)
-            {
-                foreach (string f in folders.Select(f => Path.Combine(dir, f)).Where(f => !Directory.Exists(f)))
-                {
-                    Directory.CreateDirectory(f);
-                    made.Add(f);
-                }
-            }
-
-            public TempData File(string file, string text)
-            {
-                string path = Path.Combine(dir, file);
-                if (!System.IO.File.Exists(path))
-                {
-                    System.IO.File.WriteAllText(path, text);
-                    made.Add(path);
-                }
-                return this;
-            }
-
-            public void Dispose()
-            {
-                foreach (string path in Enumerable.Reverse(made))
-                    if (Directory.Exists(path)) Directory.Delete(path, true); else System.IO.File.Delete(path);
-            }
         }
     }
 }
