@@ -41,7 +41,7 @@ namespace FlightSimFirstOfcV2
             FlightData.AutoPilot();
         }  
 
-        private void setAddons()
+        internal void setAddons()
         {
             addon1ToolStripMenuItem.Text = UserCfgs.addon1Name;
             addon2ToolStripMenuItem.Text = UserCfgs.addon2Name;
