@@ -362,7 +362,6 @@ namespace FlightSimFirstOfcV2
                 // exceptions leave the timer running.
                 if (fe.FSUIPCErrorCode == FSUIPCError.FSUIPC_ERR_SENDMSG)
                 {
-                    Utility.ShowFSMessage("", 0);
                     fltsimtimer.Enabled = false;
                     connectionFlag = false;
                     btnConnectToolStrip.Text = "Re-Connect";

@@ -1,7 +1,8 @@
 // Stand-in for the FSUIPC client library and the flight simulator behind it. The simulator's
 // offset memory lives in a plain text file named by the environment variable FSUIPC_SIM_FILE:
 // one offset a line, "<address> <type> <value>" (e.g. "0x02BC int 0", "0x3380 string[127] Hi",
-// "0x0D0C bits[2] 0000000000000000", "0x0238 bytes[10] 00 0C ..."); '#' starts a comment.
+// "0x0D0C bits[2] 0000000000000000", "0x0238 bytes[10] 00 0C ..."); a line starting with '#' is
+// a comment.
 // Process reads the file into memory, writes the changed offsets into memory and file, and
 // reads the others back from memory, little-endian, with overlapping offsets sharing bytes.
 using System;
