@@ -1,7 +1,8 @@
 // Stand-in for the FSUIPC client library and the flight simulator behind it. The simulator's
 // offset memory lives in a plain text file named by the environment variable FSUIPC_SIM_FILE:
 // one offset a line, "<address> <type> <value>" (e.g. "0x02BC int 0", "0x3380 string[127] Hi",
-// "0x0D0C bits[2] 0000000000000000", "0x0238 bytes[10] 00 0C ..."); '#' starts a comment.
+// "0x0D0C bits[2] 0000000000000000", "0x0238 bytes[10] 00 0C ..."); a line starting with '#' is
+// a comment.
 // Process reads the file into memory, writes the changed offsets into memory and file, and
 // reads the others back from memory, little-endian, with overlapping offsets sharing bytes.
 using System;
@@ -25,11 +26,16 @@ namespace FSUIPC
         public static readonly Version DLLVersion = new Version(1, 0, 0, 0);
         static readonly Dictionary<string, List<OffsetBase>> groups = new Dictionary<string, List<OffsetBase>>();
         static string simFile;
+        // The program's checklist thread sends messages while the poll timer processes.
+        static readonly object sync = new object();
 
         internal static void Register(string group, OffsetBase offset)
         {
-            if (!groups.TryGetValue(group, out var list)) groups[group] = list = new List<OffsetBase>();
-            list.Add(offset);
+            lock (sync)
+            {
+                if (!groups.TryGetValue(group, out var list)) groups[group] = list = new List<OffsetBase>();
+                list.Add(offset);
+            }
         }
 
         public static void Open()
@@ -43,11 +49,17 @@ namespace FSUIPC
 
         public static void Close() { simFile = null; }
 
-        public static void DeleteGroup(string group) { groups.Remove(group); }
+        public static void DeleteGroup(string group) { lock (sync) groups.Remove(group); }
 
         public static void Process() { Process(""); }
 
         public static void Process(string group)
+        {
+            lock (sync)
+                ProcessGroup(group);
+        }
+
+        static void ProcessGroup(string group)
         {
             if (simFile == null || !File.Exists(simFile))
                 throw new FSUIPCException(FSUIPCError.FSUIPC_ERR_SENDMSG, "The simulator cannot be reached");
