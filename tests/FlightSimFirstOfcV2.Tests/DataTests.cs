@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using FlightSimFirstOfcV2.Classes;
 using Xunit;
@@ -36,6 +38,56 @@ namespace FlightSimFirstOfcV2.Tests
             Assert.Equal(new[] { "04R", "22L" }, Ui.Get<ComboBox>(form, "cbToICAORwys").Items.Cast<string>().Select(r => r.Trim()));
             Assert.True(AirportData.priTripDistance > 12);
             form.Dispose();
+        }
+
+        [Fact]
+        public void UpdateToldFillsTheVSpeedsForTheGrossWeight()
+        {
+            using (var sim = new Ui.Sim())
+            {
+                sim.Set("0x30C0 double 140000");
+                var form = Ui.Main();
+                SelectAircraft(form);
+                Ui.Connect(form);
+                Ui.Tick(form);
+                Ui.Click(form, "btnUpDateTOLD");
+                Assert.Equal(new[] { 140m, 143m, 149m }, new[] { "nudV1", "nudVR", "nudV2" }.Select(n => Ui.Get<NumericUpDown>(form, n).Value));
+                Ui.Connect(form);
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void EveryChecklistButtonRunsItsShippedList()
+        {
+            using (var sim = new Ui.Sim())
+            {
+                var form = Ui.Main();
+                SelectAircraft(form);
+                Ui.Connect(form);
+                CheckLists.chkDelayTime = 300;
+                try
+                {
+                    foreach (var (button, lastItem) in new[] { ("btnPreFltChks", "Doors"), ("btnBeforeStartChkLst", "Parking Brake"),
+                        ("btnAfterStartChkLst", "Flaps"), ("btnTaxiChkList", "Trim"), ("btnBeforeTakeOffChkLst", "Transponder"),
+                        ("btnTakeOffChkLst", "Flaps"), ("btnDescentChkList", "Autobrakes"), ("btnInRangeCheckList", "Autobrakes"),
+                        ("btnAfterLandingChkList", "Flaps"), ("btnShutDownChkList", "Fuel Pumps") })
+                    {
+                        Ui.Click(form, button);
+                        var run = CheckLists.chkListThread;
+                        while (run.IsAlive && !File.ReadAllText(sim.File).Contains("0x3380 string[127] " + lastItem + Environment.NewLine))
+                            Thread.Sleep(20);
+                        Assert.True(run.IsAlive, button);
+                        run.Join();
+                    }
+                }
+                finally
+                {
+                    UserCfgs.SetAcftUserData();
+                    Ui.Connect(form);
+                    form.Dispose();
+                }
+            }
         }
     }
 }

@@ -61,5 +61,42 @@ namespace FlightSimFirstOfcV2.Tests
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
         }
+
+        /// <summary>A temp copy of the stand-in simulator's start file (stubs/FSUIPC/sim.txt), named by
+        /// FSUIPC_SIM_FILE while it lives.</summary>
+        public sealed class Sim : IDisposable
+        {
+            public readonly string File = Path.GetTempFileName();
+
+            public Sim()
+            {
+                System.IO.File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/FSUIPC/sim.txt"), File, true);
+                Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", File);
+            }
+
+            /// <summary>Sets the offset's line, e.g. Set("0x0366 short 0").</summary>
+            public void Set(string line) => System.IO.File.WriteAllLines(File,
+                System.IO.File.ReadAllLines(File).Select(l => l.Split(' ')[0] == line.Split(' ')[0] ? line : l));
+
+            public void Dispose()
+            {
+                Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", null);
+                System.IO.File.Delete(File);
+            }
+        }
+
+        /// <summary>Shows the button's tab page, as a user must before clicking it, and clicks it.</summary>
+        public static void Click(Form form, string button)
+        {
+            var target = Get<Button>(form, button);
+            for (Control c = target; c != null; c = c.Parent)
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            target.PerformClick();
+        }
+
+        /// <summary>Presses the main window's Connect (or Connected, to disconnect) button.</summary>
+        public static void Connect(fmMain form) => Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+
+        public static void Tick(fmMain form) => Call(form, "fltsimtimer_Tick", null, EventArgs.Empty);
     }
 }
