@@ -211,7 +211,7 @@ namespace FlightSimFirstOfcV2
                 {
                     CheckLists.brief_chk = 0;
                 }
-                else { CheckLists.brief_chk = 1; }
+                else if (FlightSimValues.Ground1_or_Air0.Value == 0) { CheckLists.brief_chk = 1; }
                 /////////////////////////////////////// THRUST LEVER SETTINGS ////////////////////////////////////////
                 if (FlightSimValues.engNumber.Value == 2 || FlightSimValues.engNumber.Value == 1)
                 {if (FlightSimValues.eng1Throttle.Value > 96 || FlightSimValues.eng2Throttle.Value > 96 || FlightSimValues.eng1Throttle.Value < 0 || FlightSimValues.eng2Throttle.Value < 0)
@@ -264,7 +264,7 @@ namespace FlightSimFirstOfcV2
             chkHdgHold.Checked = FlightSimValues.headinghold.Value > 0;
             chkAutoPlt.Checked = FlightSimValues.masterautopilot.Value > 0;
             chkFltDir.Checked = FlightSimValues.fightdirector.Value > 0;
-            chkWing.Checked = FlightSimValues.autoPilotWingLvl.Value > 0;
+            chkAprHold.Checked = FlightSimValues.approachHold.Value > 0;
             chkNav1Hold.Checked = FlightSimValues.autoPilotNAV1Lock.Value > 0;
             chkMachHold.Checked = FlightSimValues.autoPilotMachHold.Value > 0;
         }

@@ -71,7 +71,6 @@ namespace FlightSimFirstOfcV2
             txtAcftProfile.Clear();
             gbChecklistButtons.Text = "Checklist - Default";
             nudPax.Value = 0;
-            Classes.VirtualCoPilot.ResetCopilotVariables();
 
             Classes.Utility.ResetNUDvalue(grpFlapExtSpd);
             Classes.Utility.ResetNUDvalue(grpFlapRetSpd);
@@ -80,6 +79,8 @@ namespace FlightSimFirstOfcV2
             Classes.Utility.ClearsChkBoxes(grpCoPilotTakeOffOpts);
             Classes.Utility.ClearsChkBoxes(grpCoPilotLndgOpts);
             Classes.Utility.ClearsChkBoxes(grpAcftSysOpts);
+            // After the boxes, whose handlers zero their flags, so the defaults stand.
+            Classes.VirtualCoPilot.ResetCopilotVariables();
 
             cbTOFlaps.Items.Clear();
             cbLndFlaps.Items.Clear();

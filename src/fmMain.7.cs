@@ -115,13 +115,14 @@ namespace FlightSimFirstOfcV2
                     Classes.Dispatcher.LoadAcftPayloadPreFlight();
                     payloadLoaded = true;
                 }
-                // Every payload counter goes back to zero so the next load starts clean. The same
-                // block of resets appears in the unload handler and should be kept in step with
-                // it.
+                // Every payload counter goes back to zero so the next load starts clean, except
+                // that a loaded aircraft counts all its passengers aboard for the next unload, and
+                // the button then offers that unload.
                 counterPayload = 0;
                 payloadCounter = 0;
                 randomPayloadTime = 0;
-                currentPaxLoaded = 0;
+                currentPaxLoaded = payloadLoaded ? Classes.Dispatcher.pax : 0;
+                btnLoadPayload.Text = payloadLoaded ? "Unload Payload" : "Load Payload";
                 timerPayload2.Enabled = false;
                 Classes.ACARS.grndOpsPayload = "";
                 Classes.ACARS.grrndOpsMsg = "";

@@ -103,8 +103,8 @@ namespace FlightSimFirstOfcV2
                 connectionFlag = false;
                 btnConnectToolStrip.Text = "Connect";
                 Utility.DisableButtons(gbChecklistButtons);
-                btnLoadPayload.Enabled = true;
-                btnLoadFuel.Enabled = true;
+                btnLoadPayload.Enabled = false;
+                btnLoadFuel.Enabled = false;
                 btnUpDateTOLD.Enabled = false;
                 btnLoadAcftHistory.Enabled = false;
                 btnSaveAcftHistory.Enabled = false;
@@ -267,7 +267,7 @@ namespace FlightSimFirstOfcV2
                     VirtualCoPilot.IASoverSpdWarn();
                 }
 
-                if (FlightSimValues.Ground1_or_Air0.Value == 0 && VirtualCoPilot.lndTaxiLightsAlt != 0)
+                if (FlightSimValues.Ground1_or_Air0.Value == 0 && VirtualCoPilot.mngLights == 1 && VirtualCoPilot.lndTaxiLightsAlt != 0)
                 {
                     lightsMgt();
                 }
@@ -459,9 +459,9 @@ namespace FlightSimFirstOfcV2
                 CheckLists.taxiChkLstFlg = 1;
             }
 
-            // Runway distance is computed only when both runway coordinates are non-empty.
+            // Runway distance is computed only when both runway coordinates are set.
             // Otherwise it keeps its previous value.
-            if (AirportData.fmRwyLat != "" && AirportData.fmRwyLong != "")
+            if (!string.IsNullOrEmpty(AirportData.fmRwyLat) && !string.IsNullOrEmpty(AirportData.fmRwyLong))
             {
                 AirportData.AcftToRwyDist();
             }

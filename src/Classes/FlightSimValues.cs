@@ -250,7 +250,7 @@ namespace FlightSimFirstOfcV2.Classes
         /// </summary>
         public static FSUIPC.Offset<short> eng1Throttle = new FSUIPC.Offset<short>(0x088C);
         public static FSUIPC.Offset<short> eng2Throttle = new FSUIPC.Offset<short>(0x0924);
-        public static FSUIPC.Offset<short> eng3Throttle = new FSUIPC.Offset<short>(0x09CA);
+        public static FSUIPC.Offset<short> eng3Throttle = new FSUIPC.Offset<short>(0x09BC);
         public static FSUIPC.Offset<short> eng4Throttle = new FSUIPC.Offset<short>(0x0A54);
 
         /// <summary>

@@ -220,7 +220,7 @@ namespace FlightSimFirstOfcV2.Classes
             }
             if (spoilersFailNum == 1)
             {
-                FlightSimValues.spoilerPos.Value = 0x00;
+                FlightSimValues.spoilerPos.Value = spoilerMxValue;
             }
             if (lndGearFailNum == 1)
             {
@@ -269,7 +269,8 @@ namespace FlightSimFirstOfcV2.Classes
         }
 
         /// <summary>
-        /// Rolls once against mxRely, then keeps drawing systems until an enabled one is picked.
+        /// Rolls once against mxRely, unless failureCntr has reached maxFail (0 = no limit), then
+        /// keeps drawing systems until an enabled one is picked.
         /// </summary>
         public static void FailureChance()
         {
@@ -279,7 +280,7 @@ namespace FlightSimFirstOfcV2.Classes
             int rndNum = failChance.Next(1, 99);
             int chk = 0;
             int count = 0;
-            if (rndNum >= mxRely || mxRely == 0)
+            if ((rndNum >= mxRely || mxRely == 0) && (maxFail == 0 || failureCntr < maxFail))
             {
                 while (chk == 0)
                 {

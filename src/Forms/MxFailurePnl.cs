@@ -127,7 +127,7 @@ namespace FlightSimFirstOfcV2.Forms
             Random ranNum = new Random();
             int engNum = 0;
 
-            if (MxMode.engFailNum == 1)
+            if (MxMode.engFailNum > 0)
             {
                 MxMode.engFailNum = 0;
                 // Writes 0 to the simulator's engine failure value as well as clearing the

@@ -1,0 +1,160 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FlightSimFirstOfcV2.Classes;
+using FSUIPC;
+using Xunit;
+
+namespace FlightSimFirstOfcV2.Tests
+{
+    public class SlipsTests : IDisposable
+    {
+        readonly string simFile = Path.GetTempFileName();
+        readonly string oldSimFile = Environment.GetEnvironmentVariable("FSUIPC_SIM_FILE");
+        fmMain form;
+
+        /// <summary>Opens the main window connected to a simulator holding the given offsets (and a
+        /// valid date), its timer stopped so that only the test ticks it.</summary>
+        fmMain Connect(params string[] offsets)
+        {
+            File.WriteAllLines(simFile, new[] { "0x0238 bytes[10] 0C 1E 00 0C 1E 00 20 00 E4 07" }.Concat(offsets));
+            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", simFile);
+            form = Ui.Main();
+            Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+            Ui.Get<Timer>(form, "fltsimtimer").Stop();
+            return form;
+        }
+
+        void Tick() => Ui.Call(form, "fltsimtimer_Tick", null, EventArgs.Empty);
+
+        public void Dispose()
+        {
+            if (form != null && Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").Text == "Connected")
+            {
+                FSUIPCConnection.Process();
+                Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+            }
+            form?.Dispose();
+            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", oldSimFile);
+            File.Delete(simFile);
+            VirtualCoPilot.ResetCopilotVariables();
+            VirtualCoPilot.gndSpdWarn = 0;
+            MxMode.ResetMxNum();
+            MxMode.ResetMxModeOpts();
+            Dispatcher.payloadtype = "";
+            Dispatcher.pax = Dispatcher.totalPayload = 0;
+        }
+
+        [Fact]
+        public void TickShowsApproachHoldInItsBoxAndLeavesTheWingLightToTheLights()
+        {
+            Connect("0x07C0 int 1", "0x0800 int 1");
+            Tick();
+            Assert.True(Ui.Get<CheckBox>(form, "chkAprHold").Checked);
+            Assert.False(Ui.Get<CheckBox>(form, "chkWing").Checked);
+        }
+
+        [Fact]
+        public void OnTheGroundTheLeverCheckReadsEngine3AndTheBriefingNeedsVSpeeds()
+        {
+            Connect("0x0366 short 1", "0x0AEC short 3", "0x09BC short 16384");
+            Tick();
+            Assert.Equal(1, CheckLists.thrustLvrs_chk);
+            Assert.Equal(0, CheckLists.brief_chk);
+        }
+
+        [Fact]
+        public void AfterStartWithNoDepartureRunwayStillWarnsOfGroundSpeed()
+        {
+            Connect("0x0366 short 1", "0x6030 double 20");
+            AirportData.fmRwyLat = AirportData.fmRwyLong = null;
+            VirtualCoPilot.gswarntaxi = 1;
+            Ui.Get<ToolStripMenuItem>(form, "afterStartToolStripMenuItem").PerformClick();
+            Tick();
+            Assert.Equal(1, VirtualCoPilot.gndSpdWarn);
+        }
+
+        [Fact]
+        public void DisconnectDisablesTheLoadButtons()
+        {
+            Connect();
+            Assert.True(Ui.Get<Button>(form, "btnLoadPayload").Enabled);
+            Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+            Assert.False(Ui.Get<Button>(form, "btnLoadPayload").Enabled);
+            Assert.False(Ui.Get<Button>(form, "btnLoadFuel").Enabled);
+        }
+
+        [Fact]
+        public void FailurePanelClearsAnyFailedEngineAndFailedSpoilersHoldTheirPosition()
+        {
+            Connect("0x0BD0 int 8000");
+            Tick();
+            Ui.Get<ToolStripMenuItem>(form, "failurePanelToolStripMenuItem").PerformClick();
+            var panel = Application.OpenForms.OfType<Forms.MxFailurePnl>().Single();
+            MxMode.engFailNum = 3;
+            Ui.Get<Button>(panel, "btnFailEng").PerformClick();
+            Assert.Equal(0, MxMode.engFailNum);
+            Ui.Get<Button>(panel, "btnFailSpoiler").PerformClick();
+            Tick();
+            Assert.Equal(8000, FlightSimValues.spoilerPos.Value);
+            panel.Dispose();
+        }
+
+        [Fact]
+        public void LoadPayloadNowDuringBoardingLetsTheNextUnloadEnd()
+        {
+            Connect("0x0366 short 1", "0x3D00 string[256] SlipsTests");
+            Tick();
+            Dispatcher.payloadtype = "passenger";
+            Dispatcher.totalPayload = 1000;
+            Dispatcher.pax = 1;
+            var load = Ui.Get<Button>(form, "btnLoadPayload");
+            Ui.Answer(load.PerformClick, "Yes");
+            Ui.Get<ToolStripMenuItem>(form, "loadPayloadNowToolStripMenuItem").PerformClick();
+            Assert.Equal("Unload Payload", load.Text);
+            Ui.Answer(load.PerformClick, "Yes");
+            Ui.Answer(() => Ui.Call(form, "timerPayload2_Tick", null, EventArgs.Empty));
+            Assert.Equal("Load Payload", load.Text);
+            File.Delete(Path.Combine(Utility.mainDir, "Aircraft", "History", "SlipsTests.cfg"));
+        }
+
+        [Fact]
+        public void SpeedRestrictionStaysOnAcrossAircraftSelections()
+        {
+            form = Ui.Main();
+            DataTests.SelectAircraft(form);
+            DataTests.SelectAircraft(form);
+            Assert.True(Ui.Get<CheckBox>(form, "chk250SpdRest").Checked);
+            Assert.Equal(1, VirtualCoPilot.spdRestrictionbelow250);
+        }
+
+        [Fact]
+        public void AirborneTickManagesLandingLightsOnlyWithMngLts()
+        {
+            Connect("0x0366 short 0");
+            VirtualCoPilot.mngLights = 0;
+            Tick();
+            Assert.False(Ui.Get<CheckBox>(form, "chkLanding").Checked);
+            Ui.Get<CheckBox>(form, "chkMngLts").Checked = true;
+            Tick();
+            Assert.True(Ui.Get<CheckBox>(form, "chkLanding").Checked);
+        }
+
+        [Fact]
+        public void RandomFailureStopsOnceMaxFailFailuresHappened()
+        {
+            form = Ui.Main();
+            MxMode.mxRely = 0;
+            MxMode.adfFail = MxMode.altimeterFail = MxMode.compassFail = MxMode.vsiFail = 1;
+            MxMode.maxFail = 1;
+            var randomFailure = Ui.Get<ToolStripMenuItem>(form, "randomFailureToolStripMenuItem");
+            randomFailure.PerformClick();
+            randomFailure.PerformClick();
+            Assert.Equal(1, MxMode.failureCntr);
+            MxMode.maxFail = 0;
+            randomFailure.PerformClick();
+            Assert.Equal(2, MxMode.failureCntr);
+        }
+    }
+}
