@@ -9,30 +9,19 @@ namespace FlightSimFirstOfcV2.Tests
     /// <summary>Connect, poll and lose the stand-in simulator (stubs/FSUIPC), a temp copy of its sim.txt.</summary>
     public class ConnectionTests : IDisposable
     {
-        readonly string sim = Path.GetTempFileName();
-        readonly fmMain form;
-
-        public ConnectionTests()
-        {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/FSUIPC/sim.txt"), sim, true);
-            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", sim);
-            form = Ui.Main();
-        }
+        readonly Ui.Sim sim = new Ui.Sim();
+        readonly fmMain form = Ui.Main();
 
         public void Dispose()
         {
             if (Connect.Text == "Connected") Connect.PerformClick();
             form.Dispose();
-            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", null);
-            File.Delete(sim);
+            sim.Dispose();
         }
 
         ToolStripButton Connect => Ui.Get<ToolStripButton>(form, "btnConnectToolStrip");
 
-        void Tick() => Ui.Call(form, "fltsimtimer_Tick", null, EventArgs.Empty);
-
-        void SetLine(string address, string line) =>
-            File.WriteAllLines(sim, File.ReadAllLines(sim).Select(l => l.StartsWith(address + " ") ? line : l));
+        void Tick() => Ui.Tick(form);
 
         [Fact]
         public void ConnectNeedsTheSimulatorFileAndDisconnectSaysGoodbye()
@@ -41,19 +30,19 @@ namespace FlightSimFirstOfcV2.Tests
             Assert.StartsWith("Flight Simulator is not running", Ui.Answer(Connect.PerformClick).Single());
             Assert.Equal("Connect", Connect.Text);
 
-            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", sim);
+            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", sim.File);
             Assert.Empty(Ui.Answer(Connect.PerformClick));
             Assert.Equal("Connected", Connect.Text);
 
             Connect.PerformClick();
             Assert.Equal("Connect", Connect.Text);
-            Assert.Contains("0x3380 string[127] Goodbye, Captain", File.ReadAllLines(sim));
+            Assert.Contains("0x3380 string[127] Goodbye, Captain", File.ReadAllLines(sim.File));
         }
 
         [Fact]
         public void TickShowsTheSimulatorsTimeAndLights()
         {
-            SetLine("0x0D0C", "0x0D0C bits[2] 0100000000000000");
+            sim.Set("0x0D0C bits[2] 0100000000000000");
             Connect.PerformClick();
             Tick();
             Assert.Equal(new DateTime(2026, 6, 1, 14, 30, 0).ToShortTimeString(), Ui.Get<ToolStripTextBox>(form, "txtFStime").Text);
@@ -66,10 +55,10 @@ namespace FlightSimFirstOfcV2.Tests
         {
             Connect.PerformClick();
             Tick();
-            var before = File.ReadAllLines(sim);
+            var before = File.ReadAllLines(sim.File);
             Ui.Get<CheckBox>(form, "chkBeacon").Checked = true;
             Tick();
-            var after = File.ReadAllLines(sim);
+            var after = File.ReadAllLines(sim.File);
             Assert.Equal(new[] { "0x0D0C bits[2] 0100000000000000" }, after.Except(before));
             Assert.Equal(new[] { "0x0D0C bits[2] 0000000000000000" }, before.Except(after));
         }
@@ -79,7 +68,7 @@ namespace FlightSimFirstOfcV2.Tests
         {
             Connect.PerformClick();
             Tick();
-            File.Delete(sim);
+            File.Delete(sim.File);
             Assert.Equal(new[] { "The connection to Flight Sim has been lost." }, Ui.Answer(Tick));
             Assert.Equal("Re-Connect", Connect.Text);
         }

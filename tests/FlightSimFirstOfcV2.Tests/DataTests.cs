@@ -8,8 +8,11 @@ using Xunit;
 
 namespace FlightSimFirstOfcV2.Tests
 {
-    public class DataTests
+    public class DataTests : IDisposable
     {
+        // The profile's co-pilot options would act on later tests' simulators.
+        public void Dispose() => VirtualCoPilot.ResetCopilotVariables();
+
         public static void SelectAircraft(fmMain form, string type = "B738") =>
             Assert.Empty(Ui.Answer(Ui.Get<Button>(form, "btnSelAcftProfile").PerformClick,
                 Path.Combine(Utility.mainDir, "Aircraft", type + ".cfg"), Ui.Get<OpenFileDialog>(form, "openFileDialog1")));
