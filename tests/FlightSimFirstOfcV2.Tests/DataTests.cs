@@ -10,6 +10,10 @@ namespace FlightSimFirstOfcV2.Tests
 {
     public class DataTests : IDisposable
     {
+        // AirportData takes its folder from Utility.mainDir when the runtime first loads the class,
+        // which Mono does on compiling a test that names it, before the test's own Ui.Main.
+        public DataTests() => Utility.GetMainDirectory();
+
         // The profile's co-pilot options would act on later tests' simulators.
         public void Dispose() => VirtualCoPilot.ResetCopilotVariables();
 

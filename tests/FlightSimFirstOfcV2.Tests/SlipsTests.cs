@@ -14,6 +14,10 @@ namespace FlightSimFirstOfcV2.Tests
         readonly string oldSimFile = Environment.GetEnvironmentVariable("FSUIPC_SIM_FILE");
         fmMain form;
 
+        // AirportData takes its folder from Utility.mainDir when the runtime first loads the class,
+        // which Mono does on compiling a test that names it, before the test's own Ui.Main.
+        public SlipsTests() => Utility.GetMainDirectory();
+
         /// <summary>Opens the main window connected to a simulator holding the given offsets (and a
         /// valid date), its timer stopped so that only the test ticks it.</summary>
         fmMain Connect(params string[] offsets)
