@@ -11,6 +11,9 @@ namespace FlightSimFirstOfcV2.Forms
 
         private const string chkLstFolder = @"\Aircraft\Checklists\";
 
+        // The chosen profile's file, from the program folder as Utility.DeleteFile takes it.
+        private string chkLstFile => chkLstFolder + cbChkLst.Text + ".cfg";
+
         public Checklist(fmMain form1)
         {
             InitializeComponent();
@@ -37,20 +40,20 @@ namespace FlightSimFirstOfcV2.Forms
 
         private void cbChkLst_SelectedIndexChanged(object sender, EventArgs e)
         {
-            txtChkLst.Text = File.ReadAllText(Utility.mainDir + chkLstFolder + cbChkLst.Text + ".cfg");
+            txtChkLst.Text = File.ReadAllText(Utility.mainDir + chkLstFile);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
             if (cbChkLst.Text == "")
                 return;
-            File.WriteAllText(Utility.mainDir + chkLstFolder + cbChkLst.Text + ".cfg", txtChkLst.Text);
+            File.WriteAllText(Utility.mainDir + chkLstFile, txtChkLst.Text);
             Utility.InformationMessage(cbChkLst.Text + " has been saved");
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            Utility.DeleteFile(chkLstFolder + cbChkLst.Text + ".cfg");
+            Utility.DeleteFile(chkLstFile);
             getChkLstFiles();
         }
     }

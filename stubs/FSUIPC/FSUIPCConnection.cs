@@ -64,12 +64,10 @@ namespace FSUIPC
             if (simFile == null || !File.Exists(simFile))
                 throw new FSUIPCException(FSUIPCError.FSUIPC_ERR_SENDMSG, "The simulator cannot be reached");
             var lines = File.ReadAllLines(simFile).ToList();
+            var entries = lines.Select(SimLine.Parse).ToList();
             var memory = new Dictionary<int, byte>();
-            foreach (string line in lines)
-            {
-                var entry = SimLine.Parse(line);
-                if (entry != null) entry.Store(memory, entry.ValueBytes);
-            }
+            foreach (var entry in entries)
+                entry?.Store(memory, entry.ValueBytes);
             groups.TryGetValue(group, out var offsets);
             offsets = offsets ?? new List<OffsetBase>();
             bool written = false;
@@ -77,16 +75,19 @@ namespace FSUIPC
             {
                 var entry = new SimLine(offset.Address, offset.TypeName, offset.Length);
                 entry.Store(memory, offset.GetBytes());
-                if (!lines.Any(l => entry.SameOffset(SimLine.Parse(l)))) lines.Add(entry.Format(memory));
+                if (!entries.Any(entry.SameOffset))
+                {
+                    lines.Add(null);
+                    entries.Add(entry);
+                }
                 offset.Synced();
                 written = true;
             }
             if (written)
-                File.WriteAllLines(simFile, lines.Select(l => SimLine.Parse(l)?.Format(memory) ?? l));
+                File.WriteAllLines(simFile, lines.Select((l, i) => entries[i]?.Format(memory) ?? l));
             foreach (var offset in offsets.Where(o => !o.WriteOnly))
             {
-                offset.SetBytes(Enumerable.Range(offset.Address, offset.Size)
-                    .Select(a => memory.TryGetValue(a, out byte b) ? b : (byte)0).ToArray());
+                offset.SetBytes(SimLine.Read(memory, offset.Address, offset.Size));
                 offset.Synced();
             }
         }
@@ -126,10 +127,13 @@ namespace FSUIPC
             for (int i = 0; i < bytes.Length; i++) memory[address + i] = bytes[i];
         }
 
+        /// <summary>The bytes at address; memory no line set reads as 0.</summary>
+        public static byte[] Read(Dictionary<int, byte> memory, int address, int size) =>
+            Enumerable.Range(address, size).Select(a => memory.TryGetValue(a, out byte b) ? b : (byte)0).ToArray();
+
         public string Format(Dictionary<int, byte> memory)
         {
-            int size = OffsetBase.SizeOf(type, length);
-            byte[] bytes = Enumerable.Range(address, size).Select(a => memory.TryGetValue(a, out byte b) ? b : (byte)0).ToArray();
+            byte[] bytes = Read(memory, address, OffsetBase.SizeOf(type, length));
             return "0x" + address.ToString("X4") + " " + type + (length > 0 ? "[" + length + "]" : "") + " " + OffsetBase.Decode(type, bytes);
         }
     }
