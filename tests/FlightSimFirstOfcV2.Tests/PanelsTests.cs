@@ -42,8 +42,7 @@ namespace FlightSimFirstOfcV2.Tests
         [Fact]
         public void ChecklistSavedInTheFormIsWhatItsButtonRuns()
         {
-            string sim = Path.GetTempFileName();
-            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", sim);
+            var sim = new Ui.Sim();
             File.WriteAllText(testChkLst, "bs=95,Doors,pf095,2,0");
             var form = Ui.Main();
             var checklist = OpenTwice<Checklist>(form, "checklistProfilesToolStripMenuItem");
@@ -53,24 +52,23 @@ namespace FlightSimFirstOfcV2.Tests
             Assert.Equal(new[] { "PanelsTest has been saved" }, Ui.Answer(Ui.Get<Button>(checklist, "btnSave").PerformClick, "OK"));
 
             CheckLists.chkLstCfg = "PanelsTest.cfg";  // as the aircraft profile's chkLst=PanelsTest sets it
-            Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+            Ui.Connect(form);
             try
             {
-                Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage1");  // CHK
-                Ui.Get<Button>(form, "btnBeforeStartChkLst").PerformClick();
+                Ui.Click(form, "btnBeforeStartChkLst");
                 // Each item's name stays in the simulator's message offset while the item waits.
                 var run = CheckLists.chkListThread;
-                while (run.IsAlive && !File.ReadAllText(sim).Contains("Doors armed"))
+                while (run.IsAlive && !File.ReadAllText(sim.File).Contains("Doors armed"))
                     Thread.Sleep(20);
-                Assert.Contains("Doors armed", File.ReadAllText(sim));
+                Assert.Contains("Doors armed", File.ReadAllText(sim.File));
                 run.Join();
             }
             finally
             {
-                Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+                Ui.Connect(form);
                 CheckLists.chkLstCfg = "";
                 File.Delete(testChkLst);
-                File.Delete(sim);
+                sim.Dispose();
             }
             checklist.Dispose();
             form.Dispose();

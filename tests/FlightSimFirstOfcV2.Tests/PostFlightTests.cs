@@ -74,25 +74,22 @@ namespace FlightSimFirstOfcV2.Tests
         [Fact]
         public void NextTickAfterSaveSetsThePhaseBackToBeforeStart()
         {
-            string sim = Path.GetTempFileName();
-            File.WriteAllText(sim, "# simulator" + Environment.NewLine);
-            Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", sim);
-            var connect = Ui.Get<ToolStripButton>(form, "btnConnectToolStrip");
-            Ui.Answer(Ui.Get<Button>(Open<Forms.PostFlight>("postFlightReportToolStripMenuItem"), "btnSave").PerformClick);
-            try
+            using (new Ui.Sim())
             {
-                connect.PerformClick();
-                var phase = Ui.Get<ToolStripTextBox>(form, "txtFlightPhase");
-                phase.Text = "Taxi-In";
-                Ui.Call(form, "fltsimtimer_Tick", null, EventArgs.Empty);
-                Assert.Equal("Before Start", phase.Text);
-                Assert.False(fmMain.rdyForReset);
-            }
-            finally
-            {
-                connect.PerformClick();
-                Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", null);
-                File.Delete(sim);
+                Ui.Answer(Ui.Get<Button>(Open<Forms.PostFlight>("postFlightReportToolStripMenuItem"), "btnSave").PerformClick);
+                Ui.Connect(form);
+                try
+                {
+                    var phase = Ui.Get<ToolStripTextBox>(form, "txtFlightPhase");
+                    phase.Text = "Taxi-In";
+                    Ui.Tick(form);
+                    Assert.Equal("Before Start", phase.Text);
+                    Assert.False(fmMain.rdyForReset);
+                }
+                finally
+                {
+                    Ui.Connect(form);
+                }
             }
         }
     }

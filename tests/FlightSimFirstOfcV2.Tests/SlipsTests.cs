@@ -25,19 +25,19 @@ namespace FlightSimFirstOfcV2.Tests
             File.WriteAllLines(simFile, new[] { "0x0238 bytes[10] 0C 1E 00 0C 1E 00 20 00 E4 07" }.Concat(offsets));
             Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", simFile);
             form = Ui.Main();
-            Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+            Ui.Connect(form);
             Ui.Get<Timer>(form, "fltsimtimer").Stop();
             return form;
         }
 
-        void Tick() => Ui.Call(form, "fltsimtimer_Tick", null, EventArgs.Empty);
+        void Tick() => Ui.Tick(form);
 
         public void Dispose()
         {
             if (form != null && Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").Text == "Connected")
             {
                 FSUIPCConnection.Process();
-                Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+                Ui.Connect(form);
             }
             form?.Dispose();
             Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", oldSimFile);
@@ -84,7 +84,7 @@ namespace FlightSimFirstOfcV2.Tests
         {
             Connect();
             Assert.True(Ui.Get<Button>(form, "btnLoadPayload").Enabled);
-            Ui.Get<ToolStripButton>(form, "btnConnectToolStrip").PerformClick();
+            Ui.Connect(form);
             Assert.False(Ui.Get<Button>(form, "btnLoadPayload").Enabled);
             Assert.False(Ui.Get<Button>(form, "btnLoadFuel").Enabled);
         }

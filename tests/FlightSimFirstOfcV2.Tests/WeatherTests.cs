@@ -28,8 +28,7 @@ namespace FlightSimFirstOfcV2.Tests
         {
             Ui.Get<TextBox>(form, "txtFromICAO").Text = "KJFK";
             Ui.Get<TextBox>(form, "txtToICAO").Text = "KBOS";
-            Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage2");
-            Ui.Get<Button>(form, "btnACARSWxInfo").PerformClick();
+            Ui.Click(form, "btnACARSWxInfo");
             return Ui.Get<RichTextBox>(form, "txtACARSscreen").Text;
         }
 
@@ -37,12 +36,12 @@ namespace FlightSimFirstOfcV2.Tests
         public void WxShowsBothRouteReportsFromTheSetServer()
         {
             int port = FreePort();
-            string stubs = Path.GetFullPath(Path.Combine(Utility.mainDir, "..", "..", "..", "..", "..", "stubs", "noaa"));
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "noaa"));
             // Debian's python3-pyftpdlib installs for Debian's python3.
             var server = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -d \"{stubs}\"") { UseShellExecute = false, RedirectStandardError = true });
             server.ErrorDataReceived += (s, e) => { };
             server.BeginErrorReadLine();
-            string cfg = Path.Combine(Utility.mainDir, "user.cfg");
+            string cfg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "user.cfg");
             string shipped = File.ReadAllText(cfg);
             try
             {
