@@ -264,12 +264,12 @@ namespace FlightSimFirstOfcV2
             Classes.ACARS.ClearAcarsScreens();
             // Each airport page is built only if its airport name has been loaded. With neither
             // set, page 1 shows whatever ClearAcarsScreens left there.
-            if (Classes.AirportData.fmAirportName != null)
+            if (!string.IsNullOrEmpty(Classes.AirportData.fmAirportName))
             {
                 Classes.ACARS.AcarsDataPage(0);
                 Classes.ACARS.GetAirportACARSInfo(txtFromICAO.Text, 1);
             }
-            if (Classes.AirportData.toAirportName != null)
+            if (!string.IsNullOrEmpty(Classes.AirportData.toAirportName))
             {
                 Classes.ACARS.AcarsDataPage(1);
                 Classes.ACARS.GetAirportACARSInfo(txtToICAO.Text, 2);

@@ -149,6 +149,7 @@ namespace FlightSimFirstOfcV2
                 payloadCounter = 0;
                 randomPayloadTime = 0;
                 currentPaxLoaded = 0;
+                btnLoadPayload.Text = "Load Payload";
                 timerPayload2.Enabled = false;
                 Classes.ACARS.grndOpsPayload = "";
                 Classes.ACARS.grrndOpsMsg = "";
@@ -621,12 +622,10 @@ namespace FlightSimFirstOfcV2
 
         private void chkBnkWarn_CheckedChanged(object sender, EventArgs e)
         {
-            // This bank-warning checkbox writes the same mngSpoilers flag as the spoiler option.
-            // Toggling either one overwrites the other.
             if (chkBnkWarn.Checked == true)
-            { Classes.VirtualCoPilot.mngSpoilers = 1; }
+            { Classes.AircraftSystems.bankanglewarn = 1; }
             if (chkBnkWarn.Checked == false)
-            { Classes.VirtualCoPilot.mngSpoilers = 0; }
+            { Classes.AircraftSystems.bankanglewarn = 0; }
         }
 
         private void chkCall80KtsOpt_CheckedChanged(object sender, EventArgs e)

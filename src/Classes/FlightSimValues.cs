@@ -161,13 +161,12 @@ namespace FlightSimFirstOfcV2.Classes
         //'Aircraft Target Values (Hold Lock)...
         public static FSUIPC.Offset<int> autoPilotAcftAltitude = new FSUIPC.Offset<int>(0x07D4);
         /// <summary>
-        /// The autopilot target values are declared as ints at their listed addresses. Some of
-        /// these addresses are only two bytes apart, for example 0x07E2 and 0x07E4, so neighbouring
-        /// int fields overlap in memory.
+        /// The speed (0x07E2) and vertical-speed (0x07F2) targets are two-byte values, declared as
+        /// shorts so that writing them leaves the neighbouring hold switches (0x07E4, 0x07F4) alone.
         /// </summary>
         public static FSUIPC.Offset<int> autoPilotheadingholdvalue = new FSUIPC.Offset<int>(0x07CC);
-        public static FSUIPC.Offset<int> autoPilotAcftSpeed = new FSUIPC.Offset<int>(0x07E2);
-        public static FSUIPC.Offset<int> autoPilotAcftVertSpeed = new FSUIPC.Offset<int>(0x07F2);
+        public static FSUIPC.Offset<short> autoPilotAcftSpeed = new FSUIPC.Offset<short>(0x07E2);
+        public static FSUIPC.Offset<short> autoPilotAcftVertSpeed = new FSUIPC.Offset<short>(0x07F2);
 
         //'AP Wing Leveler
         public static FSUIPC.Offset<int> autoPilotWingLvl = new FSUIPC.Offset<int>(0x07C0);

@@ -155,8 +155,7 @@ namespace FlightSimFirstOfcV2.Classes
             FlightSimValues.altimeterGuageFail.Value = Convert.ToByte(0x00);
             FlightSimValues.attitudeIndGuageFail.Value = Convert.ToByte(0x00);
             FlightSimValues.magCompassFail.Value = Convert.ToByte(0x00);
-            // VSI is written 0x01 here, the same value acftMxFailure writes to fail it.
-            FlightSimValues.vsiFail.Value = Convert.ToByte(0x01);
+            FlightSimValues.vsiFail.Value = Convert.ToByte(0x00);
             FlightSimValues.engFail.Value = Convert.ToByte(0x00);
         }
 
@@ -454,9 +453,8 @@ namespace FlightSimFirstOfcV2.Classes
             // Example: 600 nm remaining gives 100, so r is 2..99.
             rndomFailClock = FlightData.tripDistanceRemaining / 6;
             Random determineTimeToFailure = new Random();
-            // Throws ArgumentOutOfRangeException when rndomFailClock is below 2, i.e. under 12 nm
-            // remaining.
-            int r = determineTimeToFailure.Next(2, rndomFailClock);
+            // Under 12 nm remaining, rndomFailClock is below 2 and r is 2.
+            int r = determineTimeToFailure.Next(2, Math.Max(2, rndomFailClock));
             countDwnToFail = r;
             // Set to false once a time is drawn; ResetMxNum sets it back to true.
             mxChkFlag = false;

@@ -30,7 +30,7 @@ namespace FlightSimFirstOfcV2.Forms
             MxPnlBtnCtrl(MxMode.brakeFailNum, btnFailBrakes);
             MxPnlBtnCtrl(MxMode.xpndrFailNum, btnFailXpndr);
             MxPnlBtnCtrl(MxMode.vsiFailNum, btnFailVSI);
-            MxPnlBtnCtrl(MxMode.engFailNum, btnFailEng);
+            MxPnlBtnCtrl(MxMode.engFailNum > 0 ? 1 : 0, btnFailEng);
             MxPnlBtnCtrl(MxMode.flapsFailNum, btnFailFlaps);
             MxPnlBtnCtrl(MxMode.spoilersFailNum, btnFailSpoiler);
             MxPnlBtnCtrl(MxMode.lndGearFailNum, btnFailLndGear);

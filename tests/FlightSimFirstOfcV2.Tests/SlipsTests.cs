@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -106,7 +107,7 @@ namespace FlightSimFirstOfcV2.Tests
         }
 
         [Fact]
-        public void LoadPayloadNowDuringBoardingLetsTheNextUnloadEnd()
+        public void LoadPayloadNowDuringBoardingLetsTheNextUnloadEndAndUnloadNowOffersTheLoadAgain()
         {
             Connect("0x0366 short 1", "0x3D00 string[256] SlipsTests");
             Tick();
@@ -119,6 +120,11 @@ namespace FlightSimFirstOfcV2.Tests
             Assert.Equal("Unload Payload", load.Text);
             Ui.Answer(load.PerformClick, "Yes");
             Ui.Answer(() => Ui.Call(form, "timerPayload2_Tick", null, EventArgs.Empty));
+            Assert.Equal("Load Payload", load.Text);
+            Ui.Answer(load.PerformClick, "Yes");
+            Ui.Get<ToolStripMenuItem>(form, "loadPayloadNowToolStripMenuItem").PerformClick();
+            Ui.Answer(load.PerformClick, "Yes");
+            Ui.Get<ToolStripMenuItem>(form, "unloadPayloadNowToolStripMenuItem").PerformClick();
             Assert.Equal("Load Payload", load.Text);
             File.Delete(Path.Combine(Utility.mainDir, "Aircraft", "History", "SlipsTests.cfg"));
         }
@@ -159,6 +165,58 @@ namespace FlightSimFirstOfcV2.Tests
             MxMode.maxFail = 0;
             randomFailure.PerformClick();
             Assert.Equal(2, MxMode.failureCntr);
+        }
+
+        [Fact]
+        public void ClearWritesTheVsiBackAndThePanelShowsAnyFailedEngine()
+        {
+            Connect("0x0B6E byte 1");
+            Ui.Get<ToolStripMenuItem>(form, "clearFailuresToolStripMenuItem").PerformClick();
+            Tick();
+            Assert.Contains("0x0B6E byte 0", File.ReadAllLines(simFile));
+            Ui.Get<ToolStripMenuItem>(form, "failurePanelToolStripMenuItem").PerformClick();
+            var panel = Application.OpenForms.OfType<Forms.MxFailurePnl>().Single();
+            MxMode.engFailNum = 2;
+            Ui.Call(panel, "timerMxPnl_Tick", null, EventArgs.Empty);
+            Assert.Equal(Color.IndianRed, Ui.Get<Button>(panel, "btnFailEng").BackColor);
+            panel.Dispose();
+        }
+
+        [Fact]
+        public void BnkWarnSetsTheBankAngleWarningAndLeavesSpoilerManagement()
+        {
+            form = Ui.Main();
+            VirtualCoPilot.mngSpoilers = 1;
+            var bnkWarn = Ui.Get<CheckBox>(form, "chkBnkWarn");
+            bnkWarn.Checked = true;
+            Assert.Equal(1, AircraftSystems.bankanglewarn);
+            bnkWarn.Checked = false;
+            Assert.Equal(0, AircraftSystems.bankanglewarn);
+            Assert.Equal(1, VirtualCoPilot.mngSpoilers);
+        }
+
+        [Fact]
+        public void ARouteToTheSameOrAnUnknownAirportStillFillsTheBoxesAndAcarsData()
+        {
+            form = Ui.Main();
+            Ui.Get<TextBox>(form, "txtToICAO").Text = "KJFK";
+            Ui.Get<TextBox>(form, "txtFromICAO").Text = "KJFK";
+            Assert.Equal(Color.GreenYellow, Ui.Get<TextBox>(form, "txtFromICAO").BackColor);
+            Assert.Equal(2, Ui.Get<ComboBox>(form, "cbFmICAORwys").Items.Count);
+            Ui.Get<TextBox>(form, "txtToICAO").Text = "KXYZ";
+            Ui.Click(form, "btnChkLst");
+            Ui.Click(form, "btnACARSAiportInfo");
+            Ui.Click(form, "btnACARSNextPg");
+            Assert.Equal("1/1", Ui.Get<Label>(form, "lblAcarsPgNum").Text);
+        }
+
+        [Fact]
+        public void ProgPageShowsTheVerticalSpeedTargetBesideAnN1Hold()
+        {
+            Connect("0x07F2 short 0", "0x07F4 int 1");
+            Ui.Click(form, "btnACARsProg");
+            Tick();
+            Assert.Contains("VSP   \t0\t", Ui.Get<RichTextBox>(form, "txtACARSscreen").Text);
         }
     }
 }
