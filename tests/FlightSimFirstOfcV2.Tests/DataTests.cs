@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -93,6 +94,39 @@ namespace FlightSimFirstOfcV2.Tests
                     UserCfgs.SetAcftUserData();
                     Ui.Connect(form);
                     form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void LoadFuelAndLoadPayloadNowFillTheStartFilesTanksAndStations()
+        {
+            using (var sim = new Ui.Sim())
+            {
+                var form = Ui.Main();
+                SelectAircraft(form);
+                Ui.Connect(form);
+                Ui.Tick(form);
+                try
+                {
+                    Ui.Get<NumericUpDown>(form, "nudDispatchFuel").Value = 20000;
+                    Ui.Answer(() => Ui.Click(form, "btnLoadFuel"), "No");
+                    Ui.Get<NumericUpDown>(form, "nudPax").Value = 5;
+                    Ui.Get<NumericUpDown>(form, "nudFltPlnPayload").Value = 1000;
+                    Assert.Contains("Boarding Aircraft N738FS.  The boarding agent will provide updates via the ACARS GRND option.",
+                        Ui.Answer(() => Ui.Click(form, "btnLoadPayload"), "Yes"));
+                    Ui.Get<ToolStripMenuItem>(form, "loadPayloadNowToolStripMenuItem").PerformClick();
+                    Ui.Tick(form);
+                    Assert.Superset(new HashSet<string> { "0x0B74 int 786342", "0x0B7C int 8384136", "0x0B94 int 8384136",
+                        "0x1400 double 200", "0x1430 double 200", "0x1460 double 200", "0x1490 double 200", "0x14C0 double 200", "0x14F0 double 200" },
+                        new HashSet<string>(File.ReadAllLines(sim.File)));
+                }
+                finally
+                {
+                    Ui.Connect(form);
+                    form.Dispose();
+                    Dispatcher.payloadtype = "";
+                    Dispatcher.pax = Dispatcher.totalPayload = Dispatcher.FOB = 0;
                 }
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -40,13 +41,16 @@ namespace FlightSimFirstOfcV2.Tests
                 try
                 {
                     Assert.Equal("Before Start", Fly());
+                    Ui.Click(form, "btnUpDateTOLD");
                     Assert.Equal("After Start", Fly("0x2000 double 25", "0x2110 double 25"));
                     Assert.Equal("TakeOff Roll", Fly("0x2000 double 92", "0x2110 double 92", "0x02BC int 6400"));
-                    Assert.Equal("Airborne", Fly("0x02BC int 19200", "0x0366 short 0"));
+                    Assert.Equal("Airborne", Fly("0x02BC int 19200", "0x0366 short 0", "0x02C8 int 1300"));
+                    Assert.Contains("0x0BE8 int 0", File.ReadAllLines(sim.File));  // Raise Gear
                     Assert.Equal("Airborne", Fly("0x3324 int 35000", "0x6020 double 10668"));
                     Assert.Equal("Approach", Fly("0x3324 int 3000", "0x6020 double 914", "0x02C8 int -650", "0x30C0 double 98300",
                         "0x2000 double 30", "0x2110 double 30", "0x6010 double 42.2", "0x6018 double -71.1"));
                     Assert.Equal("Landing Roll", Fly("0x02BC int 17664", "0x6030 double 65", "0x0366 short 1"));
+                    Assert.Contains("0x0BDC int 16380", File.ReadAllLines(sim.File));  // full flaps, the profile's 4th notch
                     Assert.Equal("Taxi-In", Fly("0x6030 double 5"));
                     Assert.Empty(Application.OpenForms.OfType<Forms.PostFlight>());
                     Assert.Equal("Taxi-In", Fly("0x2000 double 3", "0x2110 double 3"));

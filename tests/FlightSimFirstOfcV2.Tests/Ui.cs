@@ -62,7 +62,8 @@ namespace FlightSimFirstOfcV2.Tests
             return seen;
         }
 
-        /// <summary>A temp copy of the stand-in simulator's start file (stubs/FSUIPC/sim.txt), named by
+        /// <summary>A temp copy of the stand-in simulator's start file (stubs/FSUIPC/sim.txt) with the
+        /// checkout's folder for CHECKOUT, as the README's start command makes it, named by
         /// FSUIPC_SIM_FILE while it lives.</summary>
         public sealed class Sim : IDisposable
         {
@@ -70,7 +71,8 @@ namespace FlightSimFirstOfcV2.Tests
 
             public Sim()
             {
-                System.IO.File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/FSUIPC/sim.txt"), File, true);
+                string checkout = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+                System.IO.File.WriteAllText(File, System.IO.File.ReadAllText(Path.Combine(checkout, "stubs/FSUIPC/sim.txt")).Replace("CHECKOUT", checkout));
                 Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", File);
             }
 
