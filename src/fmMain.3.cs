@@ -29,7 +29,7 @@ namespace FlightSimFirstOfcV2
                 nudV2.Value = 0; VirtualCoPilot.v2CallFlag = 1;
             }
             //Verify flaps settings
-            if ((nudFlaps2.Value != 0) || (nudFlaps1.Value != 0) || (nudFlaps0.Value != 0) && (FlightSimValues.landingGear.Value == 0)) { flapsMgt(); }
+            if (((nudFlaps2.Value != 0) || (nudFlaps1.Value != 0) || (nudFlaps0.Value != 0)) && (FlightSimValues.landingGear.Value == 0)) { flapsMgt(); }
             //VirtualCoPilot function
             VirtualCoPilot.SetAcftAutoHdg();
             // Heading and altimeter are set on every pass while airborne, so each call must

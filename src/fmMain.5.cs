@@ -483,8 +483,9 @@ namespace FlightSimFirstOfcV2
 
 	            foreach (string item in list)
 	            {
-	                // TOLD lines have the form "LD<flaps>=<weight>=<Vref>".
-	                if (item.StartsWith("LD" + cbLndFlaps.Text.Trim()))
+	                // TOLD lines have the form "LD<flaps>=<weight>=<Vref>". The '=' keeps out the
+	                // "LD<flaps>FLAPS," row and other settings that start with the same digits.
+	                if (item.StartsWith("LD" + cbLndFlaps.Text.Trim() + "="))
 	                {
 	                    string[] words = item.Split('=');
 	                    // When the landing weight is below the row weight, the row weight is
@@ -520,7 +521,7 @@ namespace FlightSimFirstOfcV2
 	            {
 	                // Rows have the form "TO<flaps>=<weight>=<V1>-<VR>-<V2>". The same
 	                // first-row-at-or-above rule as Vref applies, using the aircraft gross weight.
-	                if (item.StartsWith("TO" + cbTOFlaps.Text))
+	                if (item.StartsWith("TO" + cbTOFlaps.Text + "="))
 	                {
 	                    string[] words = item.Split('=');
 	                    for (int x = Convert.ToInt32(FlightData.acftGross); x < Convert.ToInt32(words[1]); x += 1)

@@ -151,9 +151,9 @@ namespace FlightSimFirstOfcV2
                 { Classes.ACARS.pageDis = 0; }
 
                 // This moves back from the current caret, not from the stored position. For
-                // example, a caret at 1200 goes to 650.
+                // example, a caret at 1200 goes to 650, and one above 550 or less goes to the top.
                 if (Classes.ACARS.pageDis >= 550)
-                { Classes.ACARS.pageDis = txtACARSscreen.SelectionStart - 550; }
+                { Classes.ACARS.pageDis = Math.Max(0, txtACARSscreen.SelectionStart - 550); }
 
                 txtACARSscreen.SelectionStart = Classes.ACARS.pageDis;
                 txtACARSscreen.ScrollToCaret();

@@ -194,8 +194,7 @@ namespace FlightSimFirstOfcV2
             if (pressedOK)
             {
                 closeFSUIPC();
-                // The process exits with code -1 even when the user confirms the exit.
-                System.Environment.Exit(-1);        
+                System.Environment.Exit(0);        
             }
         }
 

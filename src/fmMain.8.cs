@@ -49,9 +49,11 @@ namespace FlightSimFirstOfcV2
                     if (payloadLoaded == true)
                         Classes.Utility.InformationMessage("Downloading Aircraft " + Classes.FlightSimValues.acftTailNumber.Value + ".  The boarding agent will provide updates via the ACARS GRND option.");
                 }
-                // The immediate load runs only when realistic timing is declined. With realistic
-                // timing, the tick handler loads the aircraft once the count completes.
-                if (_rltTime == false && Classes.Dispatcher.suppressPayload == 0)
+                // The immediate load or unload runs only when realistic timing is declined. With
+                // realistic timing, the tick handler loads or unloads once the count completes.
+                if (_rltTime == false && payloadLoaded)
+                { Classes.Dispatcher.ResetAcftPayloadValues(); payloadLoaded = false; currentPaxLoaded = 0; btnLoadPayload.Text = "Load Payload"; }
+                else if (_rltTime == false && Classes.Dispatcher.suppressPayload == 0)
                     Classes.Dispatcher.LoadAcftPayloadPreFlight();
             }
 
@@ -72,10 +74,9 @@ namespace FlightSimFirstOfcV2
                 {
                     Random random = new Random();
                     // Cargo handling time in seconds is the payload divided by 39. For example, a
-                    // payload of 3900 gives 100 seconds, shown as 00:01:40. Payloads under 39 give
-                    // 0, and the tick handler then decrements past zero without ever hitting its
-                    // completion check.
-                    payloadCounter = Classes.Dispatcher.totalPayload / 39;
+                    // payload of 3900 gives 100 seconds, shown as 00:01:40. Payloads under 39 take
+                    // one second, so the tick handler's count still reaches its completion check.
+                    payloadCounter = Math.Max(1, Classes.Dispatcher.totalPayload / 39);
 
                     timerPayload2 = new System.Windows.Forms.Timer();
 
@@ -88,7 +89,9 @@ namespace FlightSimFirstOfcV2
                     if (payloadLoaded == true)
                         Classes.Utility.InformationMessage("Downloading Freight on Aircraft " + Classes.FlightSimValues.acftTailNumber.Value + ".  Ground Ops will provide updates via the ACARS GRND option.");
                 }
-                if (_rltTime == false && Classes.Dispatcher.suppressPayload == 0)
+                if (_rltTime == false && payloadLoaded)
+                { Classes.Dispatcher.ResetAcftPayloadValues(); payloadLoaded = false; currentPaxLoaded = 0; btnLoadPayload.Text = "Load Payload"; }
+                else if (_rltTime == false && Classes.Dispatcher.suppressPayload == 0)
                     Classes.Dispatcher.LoadAcftPayloadPreFlight();
             }
             else
@@ -122,9 +125,9 @@ namespace FlightSimFirstOfcV2
                 timerPayload.Enabled = false;
             }
 
-                // This runs after the completion block, so the empty string set there is
-                // immediately overwritten with the last formatted time ("00:00:01").
-                Classes.ACARS.grndOpsFuelTime = textLabel;
+                // The completion block clears the time instead, so no last "00:00:01" is left.
+                else
+                    Classes.ACARS.grndOpsFuelTime = textLabel;
 
         }
 

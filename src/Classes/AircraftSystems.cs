@@ -233,9 +233,9 @@ namespace FlightSimFirstOfcV2.Classes
             if (localAltDifferance >= -1000 && localAltDifferance < -900  && AltWarningFlag == 1)
             {
                 Utility.SoundPlayerFunction("System\\alertAlt.wav");
-                // This test is true for any set vertical speed above -1001, including a climb, so
-                // the descent rate is set to -1000 fpm in every such case.
-                if (VirtualCoPilot.resetvs == 1 && FlightSimValues.autoPilotAcftVertSpeed.Value > -1001)
+                // When resetvs is 1, a descent faster than 1000 fpm is slowed to 1000 fpm as the
+                // target nears.
+                if (VirtualCoPilot.resetvs == 1 && FlightSimValues.autoPilotAcftVertSpeed.Value < -1000)
                 {
                     FlightSimValues.autoPilotAcftVertSpeed.Value = -1000;
                     FlightSimValues.speedhold.Value = 1;

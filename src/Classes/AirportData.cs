@@ -251,6 +251,7 @@ namespace FlightSimFirstOfcV2.Classes
                 fmRwyLat = "";
                 fmRwyLong = "";
                 fmRwyFreq = "";
+                VirtualCoPilot.fmAirportRwyDataAlive = false;
 
             }
             if (airportOrgin == 1)
@@ -262,6 +263,7 @@ namespace FlightSimFirstOfcV2.Classes
                 toRwyLat = "";
                 toRwyLong = "";
                 toRwyFreq = "";
+                VirtualCoPilot.toAirportRwyDataAlive = false;
             }
         }
 
@@ -292,7 +294,7 @@ namespace FlightSimFirstOfcV2.Classes
             // Spherical law of cosines gives the central angle in radians. Multiplying by an Earth
             // radius of 3440 nautical miles gives distance. One degree of arc is about 0.01745 *
             // 3440, or 60 nm. The result is rounded to a whole number.
-            priTripDistance = (int)Math.Round((Math.Acos(Math.Sin(Lat1) * Math.Sin(Lat2) + Math.Cos(Lat1) * Math.Cos(Lat2) * Math.Cos(Lon2 - Lon1)) * 3440));
+            priTripDistance = (int)Math.Round((Math.Acos(Math.Min(1, Math.Sin(Lat1) * Math.Sin(Lat2) + Math.Cos(Lat1) * Math.Cos(Lat2) * Math.Cos(Lon2 - Lon1))) * 3440));
         }
 
         public static double acftDistanceToRwy = 0;

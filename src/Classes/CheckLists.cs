@@ -208,7 +208,8 @@ namespace FlightSimFirstOfcV2.Classes
                     // Each line has the form "<list>=<item>,<name>,<response>,<type>,<value>". The
                     // item id is also the first officer's wav file name, and the response is the
                     // captain's wav file name. A line with fewer than five fields, or with
-                    // non-numeric type or value fields, throws and ends the whole list.
+                    // non-numeric type or value fields, throws and ends the whole list, which the
+                    // catch logs and clears so that the next checklist can start.
                     if (str.StartsWith(CheckLists.chkList))
                         CheckLists.CheckLstActions(strArray[0].Replace(CheckLists.chkList + "=", ""), strArray[1], strArray[2], Convert.ToInt32(strArray[3]), Convert.ToInt32(strArray[4]));
                 }
@@ -219,6 +220,8 @@ namespace FlightSimFirstOfcV2.Classes
             }
             catch (Exception ex)
             {
+                CheckLists.activeChkLst = false;
+                Utility.LogDebugEvents(ex.ToString());
             }
         }
 

@@ -274,12 +274,12 @@ namespace FlightSimFirstOfcV2.Classes
 
                 string[] splitVSpds;
                 int ci = 0;
-                // Any unreadable file, a missing field or a non-numeric weight lands in the empty
-                // catch. In that case the V-speeds keep whatever values they had before.
+                // Any unreadable file, a missing field or a non-numeric weight lands in the catch,
+                // which logs it. In that case the V-speeds keep whatever values they had before.
                 var retrieveVSpdFromTold = Utility.retrieveFile(Utility.mainDir + "\\Aircraft\\TOLD\\" + toldData);
                 foreach (String vSpdTold in retrieveVSpdFromTold)
                 {
-                    if (vSpdTold.StartsWith("TO" + stdTOFlaps))
+                    if (vSpdTold.StartsWith("TO" + stdTOFlaps + "="))
                     {
                         splitVSpds = vSpdTold.Split(new char[] { '=' });
 
@@ -315,8 +315,9 @@ namespace FlightSimFirstOfcV2.Classes
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utility.LogDebugEvents(ex.ToString());
             }
 
         }
@@ -333,7 +334,7 @@ namespace FlightSimFirstOfcV2.Classes
                 var retrieveVrefFromTold = Utility.retrieveFile(Utility.mainDir + "\\Aircraft\\TOLD\\" + toldData);
                 foreach (String vref in retrieveVrefFromTold)
                 {
-                    if (vref.StartsWith("LD" + stdLndFlaps))
+                    if (vref.StartsWith("LD" + stdLndFlaps + "="))
                     {
                         splitvref = vref.Split(new char[] { '=' });
                         // Same weight-bracketing rule as the takeoff speeds: the first "LD<flaps>"
@@ -355,8 +356,9 @@ namespace FlightSimFirstOfcV2.Classes
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utility.LogDebugEvents(ex.ToString());
             }
         }
 
@@ -473,9 +475,9 @@ namespace FlightSimFirstOfcV2.Classes
 
                 Utility.ShowFSMessage("Fuel Operations Completed", 20);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Utility.LogDebugEvents(ex.ToString());
             }
         }
 
@@ -607,6 +609,7 @@ namespace FlightSimFirstOfcV2.Classes
             while (remainingPayload > 50)
             {
                 bool loadedCargo = false;
+                int roundStart = remainingPayload;
 
                 // First pass: each station with a configured limit gets 50 more until it reaches
                 // that limit. Within one round, several stations each take a step.
@@ -738,9 +741,10 @@ namespace FlightSimFirstOfcV2.Classes
                 }
                 ++timesRun;
 
-                // The loop stops if no station has a limit, since nothing could ever be loaded, or
-                // after a fixed number of rounds.
-                if (((payload1 == 0) && (payload2 == 0) && (payload3 == 0) && (payload4 == 0) && (payload5 == 0) && (payload6 == 0) && (payload7 == 0) && (payload8 == 0) && (payload9 == 0) && (payload10 == 0) && (payload11 == 0)) || (timesRun > 1000000000))
+                // The loop stops if no station has a limit, since nothing could ever be loaded, if
+                // a round placed nothing, since no later round could, or after a fixed number of
+                // rounds.
+                if (((payload1 == 0) && (payload2 == 0) && (payload3 == 0) && (payload4 == 0) && (payload5 == 0) && (payload6 == 0) && (payload7 == 0) && (payload8 == 0) && (payload9 == 0) && (payload10 == 0) && (payload11 == 0)) || remainingPayload == roundStart || (timesRun > 1000000000))
                     break;
             }
             // The message appears only if the whole payload was placed.

@@ -104,7 +104,7 @@ namespace FlightSimFirstOfcV2.Classes {
             double x4 = (Convert.ToDouble(fromLatAtw) / 180) * Math.PI;
             // 3440 is the Earth radius in nautical miles. Example: two points 1 degree apart on a
             // meridian give about 0.01745 rad times 3440, or 60 nm.
-            int n = (int)Math.Round((Math.Acos((Math.Sin(x2) * Math.Sin(x4)) + Math.Cos(x2) * Math.Cos(x4) * Math.Cos((x3) - x1))) * 3440);
+            int n = (int)Math.Round((Math.Acos(Math.Min(1, (Math.Sin(x2) * Math.Sin(x4)) + Math.Cos(x2) * Math.Cos(x4) * Math.Cos((x3) - x1)))) * 3440);
 
             if (type == 0) {
                 tripDistanceRemaining = n;
@@ -124,8 +124,10 @@ namespace FlightSimFirstOfcV2.Classes {
             int eng4 = Convert.ToInt32(FlightSimValues.eng4FFPH.Value);
             int totfh = (eng1 + eng2 + eng3 + eng4);
             double routeMilesDec = Convert.ToDouble(tripDistanceRemaining);
-            // Zero ground speed makes this infinity, and Convert.ToInt32 below then throws
-            // OverflowException.
+            // With no ground speed there is no time left to reckon, so end fuel keeps its last
+            // value.
+            if (acftGrndSpdMPH <= 0)
+                return;
             double timeLeftBetweenAirports = (routeMilesDec / acftGrndSpdMPH);
             // Total fuel flow per hour times hours left; the result uses the same units as the
             // flow values and current fuel.

@@ -222,22 +222,21 @@ namespace FlightSimFirstOfcV2.Classes
         public static FSUIPC.Offset<short> eng4CombustionFlag = new FSUIPC.Offset<short>(0x0A5C);
 
         /// <summary>
-        /// N1 and N2 are doubles in a separate per-engine area, where engine 1's N2 is 8 bytes
-        /// after its N1 (0x2000 → 0x2008).
+        /// N1 and N2 are doubles in a separate per-engine area, 0x100 apart, where each engine's N2
+        /// is 8 bytes after its N1 (0x2000 → 0x2008).
         /// </summary>
         public static FSUIPC.Offset<double> eng1N1 = new FSUIPC.Offset<double>(0x2000);
-        public static FSUIPC.Offset<double> eng2N1 = new FSUIPC.Offset<double>(0x2110);
+        public static FSUIPC.Offset<double> eng2N1 = new FSUIPC.Offset<double>(0x2100);
         public static FSUIPC.Offset<double> eng3N1 = new FSUIPC.Offset<double>(0x2200);
         public static FSUIPC.Offset<double> eng4N1 = new FSUIPC.Offset<double>(0x2300);
 
         public static FSUIPC.Offset<double> eng1N2 = new FSUIPC.Offset<double>(0x2008);
-        public static FSUIPC.Offset<double> eng2N2 = new FSUIPC.Offset<double>(0x2118);
-        public static FSUIPC.Offset<double> eng3N2 = new FSUIPC.Offset<double>(0x2218);
+        public static FSUIPC.Offset<double> eng2N2 = new FSUIPC.Offset<double>(0x2108);
+        public static FSUIPC.Offset<double> eng3N2 = new FSUIPC.Offset<double>(0x2208);
         public static FSUIPC.Offset<double> eng4N2 = new FSUIPC.Offset<double>(0x2308);
 
         /// <summary>
-        /// Vibration is read as a 32-bit int per engine. The engine 3 and 4 addresses here are the
-        /// same ones used by the torque fields further down.
+        /// Vibration is read as a 32-bit int per engine, at the 0x98 engine stride.
         /// </summary>
         public static FSUIPC.Offset<int> Eng1Vibration = new FSUIPC.Offset<int>(0x08D4);
         public static FSUIPC.Offset<int> Eng2Vibration = new FSUIPC.Offset<int>(0x096C);
@@ -300,13 +299,12 @@ namespace FlightSimFirstOfcV2.Classes
         public static FSUIPC.Offset<double> eng4FFPH = new FSUIPC.Offset<double>(0x0AE0);
 
         /// <summary>
-        /// Torque is read as a 32-bit int. The engine 3 and 4 addresses match the vibration fields
-        /// above.
+        /// Torque is read as a 32-bit int, at the 0x98 engine stride (0x08F4 → 0x098C).
         /// </summary>
         public static FSUIPC.Offset<int> Eng1Torque = new FSUIPC.Offset<int>(0x08F4);
         public static FSUIPC.Offset<int> Eng2Torque = new FSUIPC.Offset<int>(0x098C);
-        public static FSUIPC.Offset<int> Eng3Torque = new FSUIPC.Offset<int>(0x0A04);
-        public static FSUIPC.Offset<int> Eng4Torque = new FSUIPC.Offset<int>(0x0A9C);
+        public static FSUIPC.Offset<int> Eng3Torque = new FSUIPC.Offset<int>(0x0A24);
+        public static FSUIPC.Offset<int> Eng4Torque = new FSUIPC.Offset<int>(0x0ABC);
 
         /// <summary>
         /// Engine anti-ice is read as a 32-bit int at 0x98 spacing.

@@ -24,7 +24,7 @@ namespace FlightSimFirstOfcV2.Classes
                     sw.WriteLine("<body>");
 
                     sw.WriteLine("<table border=4 bordercolor=255 width=100%>");
-                    sw.WriteLine("</tr>");
+                    sw.WriteLine("<tr>");
                     // Name and code are written raw into the HTML, unescaped.
                     sw.WriteLine("<td align=center><strong>" + airportName + " (" + airportICOA + ") </strong></td>");
                     sw.WriteLine("<td align=center><strong> AIRPORT DIAGRAM </strong> </td>");

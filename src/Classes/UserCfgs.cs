@@ -242,8 +242,9 @@ namespace FlightSimFirstOfcV2.Classes
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utility.LogDebugEvents(ex.ToString());
             }
         }
 
@@ -284,7 +285,8 @@ namespace FlightSimFirstOfcV2.Classes
         public static void LoadAcftHistoryData()
         {
             // A missing file, a line with no "=", or a value that does not parse ends the read at
-            // that line; values already applied stay in place and no message is shown.
+            // that line; values already applied stay in place, the error is logged and the
+            // message that the data is set is not shown.
             try
             {
                 // The history file is keyed by the aircraft title, so two aircraft with the same
@@ -429,11 +431,12 @@ namespace FlightSimFirstOfcV2.Classes
                         if (filelinestrip[1] != "")
                             trueHdgHistory = Convert.ToUInt32(filelinestrip[1]);
                     }
-                    Utility.ShowFSMessage("Fuel and Payload data set", 20);
                 }
+                Utility.ShowFSMessage("Fuel and Payload data set", 20);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utility.LogDebugEvents(ex.ToString());
             }
 
         }
@@ -448,8 +451,7 @@ namespace FlightSimFirstOfcV2.Classes
             try
             {
                 // The aircraft.cfg is taken from the same folder as the loaded config path; a path
-                // with no backslash gives -1 here and Remove then throws, which the catch
-                // swallows.
+                // with no backslash gives -1 here and Remove then throws, which the catch logs.
                 int lastSlash = FlightSimValues.acftConfigFilePath.Value.LastIndexOf(@"\");
                 List<string> lines = Utility.retrieveFile(FlightSimValues.acftConfigFilePath.Value.Remove(lastSlash) + "\\aircraft.cfg");
                 string[] filelinestrip;
@@ -534,16 +536,17 @@ namespace FlightSimFirstOfcV2.Classes
                 }
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utility.LogDebugEvents(ex.ToString());
             }
         }
 
         //Read the User.CFG file and set the variables that the user has configured
         public static void SetAcftUserData()
         {
-            // The empty catch means a bad value stops user.cfg processing at that line, and
-            // everything after it keeps its current value.
+            // A bad value stops user.cfg processing at that line, and everything after it keeps
+            // its current value; the catch logs it.
             try
             {
                 List<string> linesOfuserCfg = Utility.retrieveFile(Utility.mainDir + @"\user.cfg");
@@ -893,8 +896,9 @@ namespace FlightSimFirstOfcV2.Classes
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Utility.LogDebugEvents(ex.ToString());
             }
         }
 

@@ -601,9 +601,11 @@ namespace FlightSimFirstOfcV2.Classes
                     Utility.ShowFSMessage("NAV1 set to " + freqString + " and OBS to " + AirportData.toRwyHdg, 15);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                 
+                // Cleared so that a runway that can't be tuned is not tried again on every pass.
+                if (frmOrToAirport == 0) fmAirportRwyDataAlive = false; else toAirportRwyDataAlive = false;
+                Utility.LogDebugEvents(ex.ToString());
             }
             
         }

@@ -245,10 +245,10 @@ namespace FlightSimFirstOfcV2.Classes
                 FtpWebRequest request = (FtpWebRequest)
                WebRequest.Create("ftp://" + wxServer + "/data/observations/metar/stations/" + icao + ".TXT");
                 
-                FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                
-                Stream _Stream = response.GetResponseStream();
-
+                // Both are closed when the read ends, whether or not it succeeds.
+                using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
+                using (Stream _Stream = response.GetResponseStream())
+                {
                 string _StringData = null;
                 int count = 0;
 
@@ -264,6 +264,7 @@ namespace FlightSimFirstOfcV2.Classes
                     }
 
                 } while (count > 0); // any more data to read?
+                }
                 
                 // All three page values append the same text, so ACARSpg only decides whether
                 // anything is appended: values other than 1 to 3 add nothing.
@@ -276,8 +277,9 @@ namespace FlightSimFirstOfcV2.Classes
                 if (ACARSpg == 3)
                     wxData += _sb.ToString() + Environment.NewLine;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utility.LogDebugEvents(ex.ToString());
             }
         }
 

@@ -602,9 +602,9 @@ namespace FlightSimFirstOfcV2.Forms
                        var lacftType = Path.GetFileName(filename).Replace(".cfg", "");
                        txtAcftType.Text = lacftType;
                    }
-                    catch (Exception)
+                    catch (Exception exc)
                     {
-
+                        Utility.LogDebugEvents(exc.ToString());
                     }
             }
             openFileDialog1.Reset();
@@ -708,20 +708,21 @@ namespace FlightSimFirstOfcV2.Forms
 
                         // txtVleSpd is the box beside the VFE / Maximum Flap Speed label. The
                         // value is cut at its last "//" and only trailing space is trimmed, so
-                        // "damaging-speed = 250 // x" gives " 250". A value with no "//" makes
-                        // Substring throw, and the catch logs it.
+                        // "damaging-speed = 250 // x" gives " 250". A value with no "//" is taken
+                        // whole.
                         if (s.StartsWith("damaging-speed"))
                         {
                             var Vle1 = acftConfig[1];
-                            txtVleSpd.Text = Vle1.Substring(0, Vle1.LastIndexOf("//")).TrimEnd();
+                            int cut = Vle1.LastIndexOf("//");
+                            txtVleSpd.Text = (cut < 0 ? Vle1 : Vle1.Substring(0, cut)).TrimEnd();
                         }
                         if (s.StartsWith("point.0"))
                         {
                             // Index 15 is the sixteenth comma-separated field. A field of "180.5"
-                            // gives "180". Fewer fields, or a field with no '.', throws and is
-                            // caught.
+                            // gives "180", and one with no '.' is taken whole. Fewer fields throw
+                            // and are caught.
                             var Vlo1 = acftConfig[1].Split(',');
-                            txtVloSpd.Text = Vlo1[15].Substring(0, Vlo1[15].LastIndexOf(".")).TrimEnd();
+                            txtVloSpd.Text = (Vlo1[15].Contains(".") ? Vlo1[15].Substring(0, Vlo1[15].LastIndexOf(".")) : Vlo1[15]).TrimEnd();
                         }
 
                     }

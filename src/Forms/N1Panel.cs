@@ -24,9 +24,9 @@ namespace FlightSimFirstOfcV2.Forms
         {
             const double parmax = 100;
             double proval = (Convert.ToDouble(N1pct)) / parmax;
-            // Scale runs 0 to 16384 for 0 to 100 percent, so 75 gives 0.75 * 16384 = 12288, which
-            // Convert.ToInt16 rounds and fits in a short.
-            double intval = (proval * 16384);
+            // Scale runs 0 to 16383 for 0 to 100 percent, so 75 gives 0.75 * 16383 = 12287.25,
+            // which Convert.ToInt16 rounds to the default 12287.
+            double intval = (proval * 16383);
 
             n1Value = Convert.ToInt16(intval); //N1 % equivalent
         }

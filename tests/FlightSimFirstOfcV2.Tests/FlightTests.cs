@@ -42,18 +42,18 @@ namespace FlightSimFirstOfcV2.Tests
                 {
                     Assert.Equal("Before Start", Fly());
                     Ui.Click(form, "btnUpDateTOLD");
-                    Assert.Equal("After Start", Fly("0x2000 double 25", "0x2110 double 25"));
-                    Assert.Equal("TakeOff Roll", Fly("0x2000 double 92", "0x2110 double 92", "0x02BC int 6400"));
+                    Assert.Equal("After Start", Fly("0x2000 double 25", "0x2100 double 25"));
+                    Assert.Equal("TakeOff Roll", Fly("0x2000 double 92", "0x2100 double 92", "0x02BC int 6400"));
                     Assert.Equal("Airborne", Fly("0x02BC int 19200", "0x0366 short 0", "0x02C8 int 1300"));
                     Assert.Contains("0x0BE8 int 0", File.ReadAllLines(sim.File));  // Raise Gear
                     Assert.Equal("Airborne", Fly("0x3324 int 35000", "0x6020 double 10668"));
                     Assert.Equal("Approach", Fly("0x3324 int 3000", "0x6020 double 914", "0x02C8 int -650", "0x30C0 double 98300",
-                        "0x2000 double 30", "0x2110 double 30", "0x6010 double 42.2", "0x6018 double -71.1"));
+                        "0x2000 double 30", "0x2100 double 30", "0x6010 double 42.2", "0x6018 double -71.1"));
                     Assert.Equal("Landing Roll", Fly("0x02BC int 17664", "0x6030 double 65", "0x0366 short 1"));
                     Assert.Contains("0x0BDC int 16380", File.ReadAllLines(sim.File));  // full flaps, the profile's 4th notch
                     Assert.Equal("Taxi-In", Fly("0x6030 double 5"));
                     Assert.Empty(Application.OpenForms.OfType<Forms.PostFlight>());
-                    Assert.Equal("Taxi-In", Fly("0x2000 double 3", "0x2110 double 3"));
+                    Assert.Equal("Taxi-In", Fly("0x2000 double 3", "0x2100 double 3"));
                     string time = new DateTime(2026, 6, 1, 14, 30, 0).ToShortTimeString(), zulu = new DateTime(2026, 6, 1, 18, 30, 0).ToShortTimeString();
                     Assert.Equal(new[] { "TO Time: " + time, "TO Zulu: " + zulu, "TO Spd: 150", "TO Fuel: 10000", "TO N1: 92",
                         "Ldg Time: " + time, "Ldg Zulu: " + zulu, "Ldg Spd: 138", "Ldg VS: -500", "Ldg N1: 30", "Ldg Fuel: 7000" },
