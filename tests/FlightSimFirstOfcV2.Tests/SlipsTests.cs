@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using FlightSimFirstOfcV2.Classes;
 using FSUIPC;
@@ -217,6 +218,108 @@ namespace FlightSimFirstOfcV2.Tests
             Ui.Click(form, "btnACARsProg");
             Tick();
             Assert.Contains("VSP   \t0\t", Ui.Get<RichTextBox>(form, "txtACARSscreen").Text);
+        }
+
+        [Fact]
+        public void AltitudeAlertSlowsAFastDescentToTheTarget()
+        {
+            // Target 10000 ft (3048 m × 65536), 950 ft below the aircraft, descending at 2000 fpm.
+            Connect("0x0366 short 0", "0x07BC int 1", "0x07D4 int 199753728", "0x3324 int 10950", "0x07F2 short -2000");
+            AircraftSystems.altalert = VirtualCoPilot.resetvs = 1;
+            try
+            {
+                Tick();
+                Assert.Equal(-1000, FlightSimValues.autoPilotAcftVertSpeed.Value);
+            }
+            finally { AircraftSystems.altalert = 0; }
+        }
+
+        [Fact]
+        public void EndFuelAtNoGroundSpeedKeepsItsLastValue()
+        {
+            FlightData.acftGrndSpdMPH = 0;
+            FlightData.acftEndFuel = 5000;
+            FlightData.CalcEndFuel();
+            Assert.Equal(5000, FlightData.acftEndFuel);
+        }
+
+        [Fact]
+        public void AChecklistLineThatCantBeReadEndsTheListSoTheNextCanStart()
+        {
+            string file = Path.Combine(Utility.mainDir, "Aircraft", "Checklists", "SlipsTests.cfg");
+            File.WriteAllText(file, "pf=56,Battery,pf056,1" + Environment.NewLine);
+            Connect("0x0366 short 1");
+            CheckLists.chkLstCfg = "SlipsTests.cfg";
+            try
+            {
+                Ui.Click(form, "btnPreFltChks");
+                CheckLists.chkListThread.Join();
+                Assert.False(CheckLists.activeChkLst);
+            }
+            finally
+            {
+                CheckLists.chkLstCfg = "";
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void UpdateToldTakesTheRowsOfTheChosenFlapsWhateverComesFirst()
+        {
+            string file = Path.Combine(Utility.mainDir, "Aircraft", "TOLD", "SlipsTests.txt");
+            File.WriteAllLines(file, new[] { "TO1FLAPS,190,210,230", "TO15=120000=120-125-130", "TO1=150000=144-147-153",
+                "LD3FLAPS,230,210,190,0,0,0,0,0", "LD30=130000=140", "LD3=130000=150" });
+            Connect("0x0366 short 1", "0x30C0 double 140000");
+            Tick();
+            Dispatcher.toldData = "SlipsTests.txt";
+            Ui.Get<ComboBox>(form, "cbTOFlaps").Text = "1";
+            Ui.Get<ComboBox>(form, "cbLndFlaps").Text = "3";
+            Ui.Get<NumericUpDown>(form, "nudToldLndWt").Value = 120000;
+            try
+            {
+                Ui.Click(form, "btnUpDateTOLD");
+                Assert.Equal(new[] { 144m, 147m, 153m, 150m }, new[] { "nudV1", "nudVR", "nudV2", "nudVref" }.Select(n => Ui.Get<NumericUpDown>(form, n).Value));
+            }
+            finally
+            {
+                Dispatcher.toldData = "";
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void UnloadWithoutRealisticTimesEmptiesTheAircraftOfPassengersOrCargo()
+        {
+            Connect("0x0366 short 1");
+            Dispatcher.totalPayload = 1000;
+            Dispatcher.pax = 1;
+            var load = Ui.Get<Button>(form, "btnLoadPayload");
+            foreach (var type in new[] { "passenger", "cargo" })
+            {
+                Dispatcher.payloadtype = type;
+                Ui.Answer(load.PerformClick, "Yes");
+                Ui.Get<ToolStripMenuItem>(form, "loadPayloadNowToolStripMenuItem").PerformClick();
+                Ui.Answer(load.PerformClick, "No");
+                Assert.Equal("Load Payload", load.Text);
+                Assert.False(Ui.Get<bool>(form, "payloadLoaded"));
+            }
+        }
+
+        [Fact]
+        public void PayloadBeyondStationsOfAtMost999LoadsWhatFitsAndStops()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "SlipsTestsAircraft");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "aircraft.cfg"), "station_load.0 = \"170, 0, 0, 0\"" + Environment.NewLine);
+            Connect("0x0366 short 1", "0x3C00 string[256] " + dir + "\\B738.air");
+            Tick();
+            Dispatcher.totalPayload = 1000;
+            try
+            {
+                Assert.True(Task.Run(Dispatcher.LoadAcftPayloadPreFlight).Wait(5000));
+                Assert.Equal(200, FlightSimValues.payloadstation1.Value);
+            }
+            finally { Directory.Delete(dir, true); }
         }
     }
 }
