@@ -222,7 +222,7 @@ namespace FlightSimFirstOfcV2
                 // The FSUIPC link is closed before Environment.Exit, because Exit ends the process
                 // without returning to the message loop.
                 closeFSUIPC();
-                System.Environment.Exit(-1);
+                System.Environment.Exit(0);
             }
             else
             {

@@ -261,7 +261,7 @@ namespace FlightSimFirstOfcV2.Classes
             // distance is in nautical miles and rounded to a whole number. For example, two points
             // on the equator one degree of longitude apart give acos(cos 1°) = 0.01745 rad, and
             // 0.01745 × 3440 ≈ 60 nm.
-            distance = (int)System.Math.Round((System.Math.Acos((System.Math.Sin(lat1) * System.Math.Sin(lat2)) + ((System.Math.Cos(lat1) * System.Math.Cos(lat2)) * (System.Math.Cos(lon2 - lon1)))) * 3440));
+            distance = (int)System.Math.Round((System.Math.Acos(System.Math.Min(1, (System.Math.Sin(lat1) * System.Math.Sin(lat2)) + ((System.Math.Cos(lat1) * System.Math.Cos(lat2)) * (System.Math.Cos(lon2 - lon1))))) * 3440));
 
             return System.Convert.ToInt32(distance);
         }
