@@ -16,7 +16,7 @@ namespace FlightSimFirstOfcV2.Classes
         /// </summary>
         public static void ResetAcftSysVariables()
         {
-          AltHoldFlag = 0;
+          lastAutoPilotAltMeters = 0;
           // Starts at 1 so the first altitude alert can sound.
           AltWarningFlag = 1;
           flapsNum = 0;
@@ -201,16 +201,16 @@ namespace FlightSimFirstOfcV2.Classes
         {
             // The offset value is divided by 65536 to give meters, which are then rounded to the
             // nearest 100 ft. For example, 3048 m gives 10000 ft.
-            double localAltHoldFlag = (FlightSimValues.autoPilotAcftAltitude.Value / 65536d);           
-            int localAutoPilotAcftAltitude = Utility.MetersToFeetRd100(Convert.ToInt32(localAltHoldFlag));
+            double localAutoPilotAltMeters = (FlightSimValues.autoPilotAcftAltitude.Value / 65536d);           
+            int localAutoPilotAcftAltitude = Utility.MetersToFeetRd100(Convert.ToInt32(localAutoPilotAltMeters));
             int localAltDifferance = (localAutoPilotAcftAltitude - Convert.ToInt32(FlightData.acftAlt));
 
          
             // Compares against the unrounded meter value, so any change in the set altitude
             // re-enables the alert.
-            if (AltHoldFlag != localAltHoldFlag)
+            if (lastAutoPilotAltMeters != localAutoPilotAltMeters)
             {
-                AltHoldFlag = localAltHoldFlag;
+                lastAutoPilotAltMeters = localAutoPilotAltMeters;
                 AltWarningFlag = 1;
             }
 
@@ -294,7 +294,7 @@ namespace FlightSimFirstOfcV2.Classes
         public static int stallWarn = 0;
         public static int ovrSpdWarn = 0;
         public static int bankangleWarnDegree = 30;
-        public static double AltHoldFlag = 0;
+        public static double lastAutoPilotAltMeters = 0;
         public static int AltWarningFlag = 1;
         /// <summary>
         /// Kept as the current landing gear position value.
