@@ -369,17 +369,17 @@ namespace FlightSimFirstOfcV2.Classes
             {
                 // Tank capacities are multiplied by 6.7 so that they are in the same unit as FOB
                 // before any filling is done.
-                double aluminumFuelWeight = 6.7;
+                double fuelWeightPerGallon = 6.7;
 
-                centerMax = FlightSimValues.CenterfueltankMax.Value * aluminumFuelWeight;
-                rightmainMax = FlightSimValues.RightMainfueltankMax.Value * aluminumFuelWeight;
-                leftmainMax = FlightSimValues.LeftMainfueltankMax.Value * aluminumFuelWeight;
-                center1Max = FlightSimValues.Centerfueltank2Max.Value * aluminumFuelWeight;
-                center2Max = FlightSimValues.Centerfueltank3Max.Value * aluminumFuelWeight;
-                leftauxMax = FlightSimValues.LeftAuxfueltankMax.Value * aluminumFuelWeight;
-                lefttipMax = FlightSimValues.LeftTipfueltankMax.Value * aluminumFuelWeight;
-                rightauxMax = FlightSimValues.RightAuxfueltankMax.Value * aluminumFuelWeight;
-                righttipMax = FlightSimValues.RightTipfueltankMax.Value * aluminumFuelWeight;
+                centerMax = FlightSimValues.CenterfueltankMax.Value * fuelWeightPerGallon;
+                rightmainMax = FlightSimValues.RightMainfueltankMax.Value * fuelWeightPerGallon;
+                leftmainMax = FlightSimValues.LeftMainfueltankMax.Value * fuelWeightPerGallon;
+                center1Max = FlightSimValues.Centerfueltank2Max.Value * fuelWeightPerGallon;
+                center2Max = FlightSimValues.Centerfueltank3Max.Value * fuelWeightPerGallon;
+                leftauxMax = FlightSimValues.LeftAuxfueltankMax.Value * fuelWeightPerGallon;
+                lefttipMax = FlightSimValues.LeftTipfueltankMax.Value * fuelWeightPerGallon;
+                rightauxMax = FlightSimValues.RightAuxfueltankMax.Value * fuelWeightPerGallon;
+                righttipMax = FlightSimValues.RightTipfueltankMax.Value * fuelWeightPerGallon;
 
                 //Setting FOB into local variable for fuel load calculations
                 double FOBrem = System.Convert.ToDouble(FOB);
