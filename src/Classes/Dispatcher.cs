@@ -487,14 +487,13 @@ namespace FlightSimFirstOfcV2.Classes
         /// </summary>
         public static int LoadAcftFuel(double fuel, double maxFuel)
         {
-            double getFuelPercent = fuel / maxFuel;
+            double fuelFraction = fuel / maxFuel;
 
-            double removePhaseTimesMax = getFuelPercent * 128 * 65536;
+            double tankLevel = fuelFraction * 128 * 65536;
 
-            double fuelPercentage = Math.Round(removePhaseTimesMax);
+            double roundedTankLevel = Math.Round(tankLevel);
 
-            int fuelPercentInt32 = System.Convert.ToInt32(fuelPercentage);
-            return fuelPercentInt32;
+            return System.Convert.ToInt32(roundedTankLevel);
         }
         #endregion
 
