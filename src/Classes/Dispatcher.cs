@@ -515,11 +515,11 @@ namespace FlightSimFirstOfcV2.Classes
 
             // Random.Next excludes its upper bound, so adults make up 80–99 percent of passengers.
             int maximumAdults = paxgenerator.Next(80, 100);
-            double maximumAdual = ((100 - maximumAdults) * 0.7);
+            double minimumChldn = ((100 - maximumAdults) * 0.7);
 
             // Children take between 70 percent of the non-adult share and one less than all of it.
             // When both bounds are equal, Next returns that bound.
-            int maximumChldn = paxgenerator.Next(System.Convert.ToInt32(maximumAdual), 100 - maximumAdults);
+            int maximumChldn = paxgenerator.Next(System.Convert.ToInt32(minimumChldn), 100 - maximumAdults);
 
             // Infants take whatever is left so that the three shares total 100 percent.
             int maximumInfnts = 100 - (maximumChldn + maximumAdults);
