@@ -601,9 +601,6 @@ namespace FlightSimFirstOfcV2.Classes
 
             int timesRun = 0;
 
-            double maxTake = FlightSimValues.maxgrosswt.Value / 256;
-            double currentGross = FlightSimValues.currentweight.Value;
-
             // Payload goes on in 50 lb steps. A remainder of 50 or less is never placed.
             while (remainingPayload > 50)
             {
