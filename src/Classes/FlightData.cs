@@ -98,13 +98,13 @@ namespace FlightSimFirstOfcV2.Classes {
             fromLatAtw = float.Parse(pointOfOrginLat);
             fromLongAtw = float.Parse(pointOfOrginLong);
 
-            double x1 = (Convert.ToDouble(destinationLongAtw) / 180) * Math.PI;
-            double x2 = (Convert.ToDouble(destinationLatAtw) / 180) * Math.PI;
-            double x3 = (Convert.ToDouble(fromLongAtw) / 180) * Math.PI;
-            double x4 = (Convert.ToDouble(fromLatAtw) / 180) * Math.PI;
+            double lon1 = (Convert.ToDouble(destinationLongAtw) / 180) * Math.PI;
+            double lat1 = (Convert.ToDouble(destinationLatAtw) / 180) * Math.PI;
+            double lon2 = (Convert.ToDouble(fromLongAtw) / 180) * Math.PI;
+            double lat2 = (Convert.ToDouble(fromLatAtw) / 180) * Math.PI;
             // 3440 is the Earth radius in nautical miles. Example: two points 1 degree apart on a
             // meridian give about 0.01745 rad times 3440, or 60 nm.
-            int n = (int)Math.Round((Math.Acos(Math.Min(1, (Math.Sin(x2) * Math.Sin(x4)) + Math.Cos(x2) * Math.Cos(x4) * Math.Cos((x3) - x1)))) * 3440);
+            int n = (int)Math.Round((Math.Acos(Math.Min(1, (Math.Sin(lat1) * Math.Sin(lat2)) + Math.Cos(lat1) * Math.Cos(lat2) * Math.Cos((lon2) - lon1)))) * 3440);
 
             if (type == 0) {
                 tripDistanceRemaining = n;
