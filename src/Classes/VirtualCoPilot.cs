@@ -313,11 +313,11 @@ namespace FlightSimFirstOfcV2.Classes
 
         public static void GrndOverSpdWarn()
         {
-            Random randomSort = new Random();
+            Random random = new Random();
             // Random.Next's upper bound is exclusive, so this picks 1 or 2 and selects one of two
             // alternate sound files. A new unseeded Random on each call can yield the same pick
             // when calls arrive close together.
-            int randomNumberGndSpdWarn = randomSort.Next(1, 3);
+            int randomNumberGndSpdWarn = random.Next(1, 3);
             String ranNumStrGndSpdWarn = randomNumberGndSpdWarn.ToString();
 
             // The ground speed call is limited to the ground below 70% N1, which leaves out the
@@ -552,8 +552,8 @@ namespace FlightSimFirstOfcV2.Classes
 
         public static void IASoverSpdWarn()
         {
-            Random randomSort = new Random();
-            int randomNumberIASSpdWarn = randomSort.Next(1, 3);
+            Random random = new Random();
+            int randomNumberIASSpdWarn = random.Next(1, 3);
             String ranNumStrIASSpdWarn = randomNumberIASSpdWarn.ToString();
 
             int acftAirSpdKtsConverted = Convert.ToInt32(FlightData.acftAirSpdKts);
