@@ -46,9 +46,7 @@ namespace FlightSimFirstOfcV2.Classes
         /// </summary>
         public static void GetMainDirectory()
         {
-            Assembly mydocs = Assembly.GetEntryAssembly();
-            string mydoc = Path.GetDirectoryName(mydocs.Location);
-            mainDir = mydoc;
+            mainDir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
         }
 
         public static void OpenWebSite(String url)
@@ -133,13 +131,11 @@ namespace FlightSimFirstOfcV2.Classes
         {
 
             
-            string mydocs = mainDir;
-                
-            if (File.Exists(mydocs + file))
+            if (File.Exists(mainDir + file))
             {
                                           
               
-                Process.Start(mydocs + file);
+                Process.Start(mainDir + file);
                     
             }
                
@@ -242,8 +238,7 @@ namespace FlightSimFirstOfcV2.Classes
         }
         public static Boolean YesorNoMessage(String f)
         {
-            string Message = f;
-            DialogResult dlg = MessageBox.Show(Message, "FSFO", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult dlg = MessageBox.Show(f, "FSFO", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             Boolean result = false;
 
@@ -311,11 +306,7 @@ namespace FlightSimFirstOfcV2.Classes
             FSUIPC.Offset<string> msgtxt = new FSUIPC.Offset<string>("Message", 0x3380, 127);
             FSUIPC.Offset<int> msgtime = new FSUIPC.Offset<int>("Message", 0x32FA);
 
-            string comment = null;
-
-            comment = Message;
-
-            msgtxt.Value = comment;
+            msgtxt.Value = Message;
             msgtime.Value = Delay;
 
             FSUIPC.FSUIPCConnection.Process("Message");
@@ -566,9 +557,7 @@ namespace FlightSimFirstOfcV2.Classes
         {
             double knotConvSpeed = 1.94384449;
 
-            double meterPerSecToKnots = knotConvSpeed * meterspersec;
-
-            return meterPerSecToKnots;
+            return knotConvSpeed * meterspersec;
         }
 
         /// <summary>
@@ -586,9 +575,7 @@ namespace FlightSimFirstOfcV2.Classes
         {
             Double conMetersToFeet = 3.2808399;
             Double calcFeet = (metarvalue * conMetersToFeet);
-            Int32 feetVal = Convert.ToInt32(calcFeet);
-
-            return feetVal;
+            return Convert.ToInt32(calcFeet);
 
         }
         public static int MetersToFeetRd100(int metarvalue)
@@ -597,11 +584,7 @@ namespace FlightSimFirstOfcV2.Classes
             Double calcFeet = (metarvalue * conMetersToFeet);
             // Rounds to the nearest 100 ft. For example, 1000 m is 3280.84 ft, 32.8 rounds to 33,
             // giving 3300.
-            Double num = Convert.ToInt32(Math.Round(calcFeet / 100));
-            Double num1 = Convert.ToInt32(Math.Round(num * 100));
-            Int32 feetVal = Convert.ToInt32(num1);
-
-            return feetVal;
+            return Convert.ToInt32(Math.Round(calcFeet / 100) * 100);
 
         }
     }
