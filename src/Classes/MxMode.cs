@@ -151,12 +151,12 @@ namespace FlightSimFirstOfcV2.Classes
         {
             //Clear Acft Failures
             failureTrueFalse = false;
-            FlightSimValues.adfFail.Value = Convert.ToByte(0x00);
-            FlightSimValues.altimeterGuageFail.Value = Convert.ToByte(0x00);
-            FlightSimValues.attitudeIndGuageFail.Value = Convert.ToByte(0x00);
-            FlightSimValues.magCompassFail.Value = Convert.ToByte(0x00);
-            FlightSimValues.vsiFail.Value = Convert.ToByte(0x00);
-            FlightSimValues.engFail.Value = Convert.ToByte(0x00);
+            FlightSimValues.adfFail.Value = 0x00;
+            FlightSimValues.altimeterGuageFail.Value = 0x00;
+            FlightSimValues.attitudeIndGuageFail.Value = 0x00;
+            FlightSimValues.magCompassFail.Value = 0x00;
+            FlightSimValues.vsiFail.Value = 0x00;
+            FlightSimValues.engFail.Value = 0x00;
         }
 
 
@@ -168,41 +168,39 @@ namespace FlightSimFirstOfcV2.Classes
         {
             if (adfFailNum == 1)
             {
-                FlightSimValues.adfFail.Value = Convert.ToByte(0x01);
+                FlightSimValues.adfFail.Value = 0x01;
             }
             if (altimeterFailNum == 1)
             {
-                FlightSimValues.altimeterGuageFail.Value = Convert.ToByte(0x01);
+                FlightSimValues.altimeterGuageFail.Value = 0x01;
             }
             if (attitudeIndFailNum == 1)
             {
-                FlightSimValues.attitudeIndGuageFail.Value = Convert.ToByte(0x01);
+                FlightSimValues.attitudeIndGuageFail.Value = 0x01;
             }
             if (comm1FailNum == 1)
             {
-                short comm = 0x1800;
-                FlightSimValues.comm1radio.Value = comm;
+                FlightSimValues.comm1radio.Value = 0x1800;
             }
             if (nav1FailNum == 1)
             {
-                short nav = 0x0800;
-                FlightSimValues.nav1radio.Value = nav;
+                FlightSimValues.nav1radio.Value = 0x0800;
             }
             if (compassFailNum == 1)
             {
-                FlightSimValues.magCompassFail.Value = Convert.ToByte(0x01);
+                FlightSimValues.magCompassFail.Value = 0x01;
             }
             if (brakeFailNum == 1)
             {
-                FlightSimValues.brakeFail.Value = Convert.ToByte(0x02);
+                FlightSimValues.brakeFail.Value = 0x02;
             }
             if (xpndrFailNum == 1)
             {
-                FlightSimValues.transponder.Value = Convert.ToInt16(0x0000);
+                FlightSimValues.transponder.Value = 0x0000;
             }
             if (vsiFailNum == 1)
             {
-                FlightSimValues.vsiFail.Value = Convert.ToByte(0x01);
+                FlightSimValues.vsiFail.Value = 0x01;
             }
             // engFailNum holds the picked engine number (1..engNumber), not a 0/1 flag, and is
             // passed on as that byte.
@@ -212,7 +210,7 @@ namespace FlightSimFirstOfcV2.Classes
             }
             if (flapsFailNum == 1)
             {
-                FlightSimValues.flapsHandleIndex.Value = Convert.ToByte(0x00);
+                FlightSimValues.flapsHandleIndex.Value = 0x00;
                 // Holds flaps at the position saved when the failure was picked, even if the
                 // handle moves.
                 FlightSimValues.flaps.Value = flapsMxValue;
@@ -450,12 +448,11 @@ namespace FlightSimFirstOfcV2.Classes
 
         public static void SetRandomFailureTime()
         {
-            // Example: 600 nm remaining gives 100, so r is 2..99.
+            // Example: 600 nm remaining gives 100, so countDwnToFail is 2..99.
             rndomFailClock = FlightData.tripDistanceRemaining / 6;
             Random determineTimeToFailure = new Random();
-            // Under 12 nm remaining, rndomFailClock is below 2 and r is 2.
-            int r = determineTimeToFailure.Next(2, Math.Max(2, rndomFailClock));
-            countDwnToFail = r;
+            // Under 12 nm remaining, rndomFailClock is below 2 and countDwnToFail is 2.
+            countDwnToFail = determineTimeToFailure.Next(2, Math.Max(2, rndomFailClock));
             // Set to false once a time is drawn; ResetMxNum sets it back to true.
             mxChkFlag = false;
         }
