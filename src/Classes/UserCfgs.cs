@@ -300,131 +300,131 @@ namespace FlightSimFirstOfcV2.Classes
                     filelinestrip = line.Split('=');
 
                     //Fuel Data
-                    if (string.Equals(filelinestrip[0], "leftTip".Trim()))
+                    if (string.Equals(filelinestrip[0], "leftTip"))
                     {
                         // An empty value leaves the tank as it was rather than failing the
                         // conversion; an unparsable value still throws and stops the whole read.
                         if (filelinestrip[1] != "")
                             FlightSimValues.LeftTipfueltank.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "leftAux".Trim()))
+                    if (string.Equals(filelinestrip[0], "leftAux"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.LeftAuxfueltank.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "leftMain".Trim()))
+                    if (string.Equals(filelinestrip[0], "leftMain"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.LeftMainfueltank.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "center".Trim()))
+                    if (string.Equals(filelinestrip[0], "center"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.Centerfueltank.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "center1".Trim()))
+                    if (string.Equals(filelinestrip[0], "center1"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.Centerfueltank2.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "center2".Trim()))
+                    if (string.Equals(filelinestrip[0], "center2"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.Centerfueltank3.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "rightMain".Trim()))
+                    if (string.Equals(filelinestrip[0], "rightMain"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.RightMainfueltank.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "rightAux".Trim()))
+                    if (string.Equals(filelinestrip[0], "rightAux"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.RightAuxfueltank.Value = Convert.ToInt32(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "rightTip".Trim()))
+                    if (string.Equals(filelinestrip[0], "rightTip"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.RightTipfueltank.Value = Convert.ToInt32(filelinestrip[1]);
                     }
                     //payload data
-                    if (string.Equals(filelinestrip[0], "payload.1".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.1"))
                     {
                         // Payload stations are read as doubles, while fuel tanks are read as
                         // Int32, which matches how SaveAcftFuelAndPayload writes them.
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation1.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.2".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.2"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation2.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.3".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.3"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation3.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.4".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.4"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation4.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.5".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.5"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation5.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.6".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.6"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation6.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.7".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.7"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation7.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.8".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.8"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation8.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.9".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.9"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation9.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.10".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.10"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation10.Value = Convert.ToDouble(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "payload.11".Trim()))
+                    if (string.Equals(filelinestrip[0], "payload.11"))
                     {
                         if (filelinestrip[1] != "")
                             FlightSimValues.payloadstation11.Value = Convert.ToDouble(filelinestrip[1]);
                     }
 
                     //pos data
-                    if (string.Equals(filelinestrip[0], "lat".Trim()))
+                    if (string.Equals(filelinestrip[0], "lat"))
                     {
                         // The saved position is only held in the History fields here; nothing in
                         // this method moves the aircraft.
                         if (filelinestrip[1] != "")
                             latHistory = Convert.ToInt64(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "long".Trim()))
+                    if (string.Equals(filelinestrip[0], "long"))
                     {
                         if (filelinestrip[1] != "")
                             longHistory = Convert.ToInt64(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "alt".Trim()))
+                    if (string.Equals(filelinestrip[0], "alt"))
                     {
                         if (filelinestrip[1] != "")
                             altHistory = Convert.ToInt64(filelinestrip[1]);
                     }
-                    if (string.Equals(filelinestrip[0], "hdg".Trim()))
+                    if (string.Equals(filelinestrip[0], "hdg"))
                     {
                         // Heading is parsed as UInt32, so a negative saved value throws and stops
                         // the remaining lines from loading.
