@@ -249,7 +249,6 @@ namespace FlightSimFirstOfcV2.Classes
                 using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
                 using (Stream _Stream = response.GetResponseStream())
                 {
-                string _StringData = null;
                 int count = 0;
 
                 do
@@ -259,8 +258,7 @@ namespace FlightSimFirstOfcV2.Classes
                     { 
                         // Each chunk is decoded as ASCII on its own. This works because ASCII maps
                         // one byte to one character, so chunk boundaries never split a character.
-                        _StringData = Encoding.ASCII.GetString(_tmp, 0, count);
-                        _sb.Append(_StringData); 
+                        _sb.Append(Encoding.ASCII.GetString(_tmp, 0, count));
                     }
 
                 } while (count > 0); // any more data to read?
