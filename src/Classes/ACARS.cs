@@ -58,8 +58,7 @@ namespace FlightSimFirstOfcV2.Classes
                     string[] tmp = s.Split('=');
                     if (tmp[0].Equals(chkLstPageID))
                     {
-                        string tmpData = tmp[1];
-                        string[] tmpDisp = tmpData.Split(',');
+                        string[] tmpDisp = tmp[1].Split(',');
                         msgPage1 = msgPage1 + tmpDisp[1] + Environment.NewLine;
                     }
                 }
@@ -208,8 +207,7 @@ namespace FlightSimFirstOfcV2.Classes
             // and leaves whatever rows were already appended.
             try
             {
-                string mDir = Utility.mainDir;
-                using (StreamReader file = File.OpenText(mDir + @"\NavData\Airports.cfg"))
+                using (StreamReader file = File.OpenText(Utility.mainDir + @"\NavData\Airports.cfg"))
                 {
                     string line;
                     while ((line = file.ReadLine()) != null)
