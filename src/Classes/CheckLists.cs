@@ -10,7 +10,7 @@ namespace FlightSimFirstOfcV2.Classes
     {
         public static Thread chkListThread;
         public static string chkList;
-        public static int x;
+        public static int chkItemValue;
         public static bool activeChkLst = false;
         public static string chkLstCfg = "";
         public static int afterStartChkLstFlg = 0;
@@ -86,103 +86,103 @@ namespace FlightSimFirstOfcV2.Classes
         }
 
         /// <summary>
-        /// Maps a checklist item id to the cockpit value it is checked against and stores it in x.
-        /// Any id not listed leaves x at 0.
+        /// Maps a checklist item id to the cockpit value it is checked against and stores it in
+        /// chkItemValue. Any id not listed leaves it at 0.
         /// </summary>
         private static void setChkLstItem(string chkLstItem)
         {
-            CheckLists.x = 0;
+            CheckLists.chkItemValue = 0;
             // These are separate ifs, not else-ifs, so a later match overwrites an earlier one.
             // Item "49" matches both here and below, and ends up with mcp_chk.
             if (chkLstItem == "45")
-                CheckLists.x = FlightSimValues.autofeather.Value;
+                CheckLists.chkItemValue = FlightSimValues.autofeather.Value;
             if (chkLstItem == "46" || chkLstItem == "49")
-                CheckLists.x = CheckLists.autoPltSettings_chk;
+                CheckLists.chkItemValue = CheckLists.autoPltSettings_chk;
             if (chkLstItem == "48")
-                CheckLists.x = FlightSimValues.masterautopilot.Value;
+                CheckLists.chkItemValue = FlightSimValues.masterautopilot.Value;
             if (chkLstItem == "134")
-                CheckLists.x = FlightSimValues.fightdirector.Value;
+                CheckLists.chkItemValue = FlightSimValues.fightdirector.Value;
             if (chkLstItem == "251")
-                CheckLists.x = FlightSimValues.seatbelts.Value;
+                CheckLists.chkItemValue = FlightSimValues.seatbelts.Value;
             if (chkLstItem == "36")
-                CheckLists.x = FlightSimValues.apuActiveFlag.Value;
+                CheckLists.chkItemValue = FlightSimValues.apuActiveFlag.Value;
             if (chkLstItem == "111" || chkLstItem == "77" || chkLstItem == "33")
-                CheckLists.x = CheckLists.engAntiIce_chk;
+                CheckLists.chkItemValue = CheckLists.engAntiIce_chk;
             if (chkLstItem == "219")
-                CheckLists.x = CheckLists.parkingBrake_chk;
+                CheckLists.chkItemValue = CheckLists.parkingBrake_chk;
             if (chkLstItem == "203")
-                CheckLists.x = CheckLists.navLightsValue_chk;
+                CheckLists.chkItemValue = CheckLists.navLightsValue_chk;
             if (chkLstItem == "58")
-                CheckLists.x = CheckLists.beconLightsValue_chk;
+                CheckLists.chkItemValue = CheckLists.beconLightsValue_chk;
             if (chkLstItem == "184")
-                CheckLists.x = CheckLists.landingLightsValue_chk;
+                CheckLists.chkItemValue = CheckLists.landingLightsValue_chk;
             if (chkLstItem == "274")
-                CheckLists.x = CheckLists.strobeLightsValue_chk;
+                CheckLists.chkItemValue = CheckLists.strobeLightsValue_chk;
             if (chkLstItem == "280")
-                CheckLists.x = CheckLists.taxiLightsValue_chk;
+                CheckLists.chkItemValue = CheckLists.taxiLightsValue_chk;
             if (chkLstItem == "250")
-                CheckLists.x = CheckLists.passSign_chk;
+                CheckLists.chkItemValue = CheckLists.passSign_chk;
             if (chkLstItem == "223" || chkLstItem == "229")
-                CheckLists.x = FlightSimValues.pilotheat.Value;
+                CheckLists.chkItemValue = FlightSimValues.pilotheat.Value;
             if (chkLstItem == "201" || chkLstItem == "49")
-                CheckLists.x = CheckLists.mcp_chk;
+                CheckLists.chkItemValue = CheckLists.mcp_chk;
             if (chkLstItem == "182" || chkLstItem == "183")
-                CheckLists.x = CheckLists.lndGear_chk;
+                CheckLists.chkItemValue = CheckLists.lndGear_chk;
             if (chkLstItem == "284" || chkLstItem == "282")
-                CheckLists.x = CheckLists.thrustLvrs_chk;
+                CheckLists.chkItemValue = CheckLists.thrustLvrs_chk;
             if (chkLstItem == "231")
-                CheckLists.x = CheckLists.props_chk;
+                CheckLists.chkItemValue = CheckLists.props_chk;
             if (chkLstItem == "143")
-                CheckLists.x = CheckLists.fuelCtrSwitch_chk;
+                CheckLists.chkItemValue = CheckLists.fuelCtrSwitch_chk;
             if (chkLstItem == "129")
-                CheckLists.x = CheckLists.flaps_chk;
+                CheckLists.chkItemValue = CheckLists.flaps_chk;
             if (chkLstItem == "256" || chkLstItem == "255")
-                CheckLists.x = FlightSimValues.spoilerPos.Value;
+                CheckLists.chkItemValue = FlightSimValues.spoilerPos.Value;
             if (chkLstItem == "95")
-                CheckLists.x = FlightSimValues.doors.Value;
+                CheckLists.chkItemValue = FlightSimValues.doors.Value;
             if (chkLstItem == "289")
-                CheckLists.x = CheckLists.trim_chk;
+                CheckLists.chkItemValue = CheckLists.trim_chk;
             if (chkLstItem == "44")
-                CheckLists.x = FlightSimValues.autoBrakes.Value;
+                CheckLists.chkItemValue = FlightSimValues.autoBrakes.Value;
             if (chkLstItem == "127")
-                CheckLists.x = CheckLists.takeOffwt_chk;
+                CheckLists.chkItemValue = CheckLists.takeOffwt_chk;
             if (chkLstItem == "50")
-                CheckLists.x = FlightSimValues.autoThrottle.Value;
+                CheckLists.chkItemValue = FlightSimValues.autoThrottle.Value;
             if (chkLstItem == "287")
-                CheckLists.x = CheckLists.xpndr_chk;
+                CheckLists.chkItemValue = CheckLists.xpndr_chk;
             if (chkLstItem == "41")
-                CheckLists.x = FlightSimValues.spoilerArmed.Value;
+                CheckLists.chkItemValue = FlightSimValues.spoilerArmed.Value;
             if (chkLstItem == "305")
-                CheckLists.x = FlightSimValues.yawDamper.Value;
+                CheckLists.chkItemValue = FlightSimValues.yawDamper.Value;
             if (chkLstItem == "133")
-                CheckLists.x = CheckLists.fltCtrls_chk;
+                CheckLists.chkItemValue = CheckLists.fltCtrls_chk;
             if (chkLstItem == "56")
-                CheckLists.x = FlightSimValues.masterbattery.Value;
+                CheckLists.chkItemValue = FlightSimValues.masterbattery.Value;
             if (chkLstItem == "52")
-                CheckLists.x = FlightSimValues.avionics.Value;
+                CheckLists.chkItemValue = FlightSimValues.avionics.Value;
             if (chkLstItem == "159")
-                CheckLists.x = CheckLists.genCtrlSwitch_chk;
+                CheckLists.chkItemValue = CheckLists.genCtrlSwitch_chk;
             if (chkLstItem == "147")
-                CheckLists.x = FlightSimValues.fuelpumpsAll.Value;
+                CheckLists.chkItemValue = FlightSimValues.fuelpumpsAll.Value;
             if (chkLstItem == "88" || chkLstItem == "145")
-                CheckLists.x = CheckLists.fuelLvrs_chk;
+                CheckLists.chkItemValue = CheckLists.fuelLvrs_chk;
             if (chkLstItem == "230")
-                CheckLists.x = FlightSimValues.propSync.Value;
+                CheckLists.chkItemValue = FlightSimValues.propSync.Value;
             if (chkLstItem == "31")
-                CheckLists.x = CheckLists.autoAltSel_chk;
+                CheckLists.chkItemValue = CheckLists.autoAltSel_chk;
             if (chkLstItem == "166" || chkLstItem == "167")
-                CheckLists.x = CheckLists.autoPltHdg_chk;
+                CheckLists.chkItemValue = CheckLists.autoPltHdg_chk;
             if (chkLstItem == "293")
-                CheckLists.x = CheckLists.autoVsSel_chk;
+                CheckLists.chkItemValue = CheckLists.autoVsSel_chk;
             if (chkLstItem == "185")
-                CheckLists.x = CheckLists.lndwt_chk;
+                CheckLists.chkItemValue = CheckLists.lndwt_chk;
             if (chkLstItem == "30")
-                CheckLists.x = CheckLists.altimeter_chk;
+                CheckLists.chkItemValue = CheckLists.altimeter_chk;
             // Item "68" is the last mapping, so returning early for every other id changes
             // nothing.
             if (!(chkLstItem == "68"))
                 return;
-            CheckLists.x = CheckLists.brief_chk;
+            CheckLists.chkItemValue = CheckLists.brief_chk;
         }
 
         /// <summary>
@@ -241,9 +241,9 @@ namespace FlightSimFirstOfcV2.Classes
             if (chkLstType == 1)
             {
                 // Type 1 blocks until the mapped value equals the file's expected value, polling
-                // every 500 ms. An item with no mapping keeps x at 0, so it can only finish with
+                // every 500 ms. An unmapped item keeps chkItemValue at 0, so it can only finish with
                 // an expected value of 0 or a skip.
-                while (CheckLists.x != fltSimValue)
+                while (CheckLists.chkItemValue != fltSimValue)
                 {
                     CheckLists.setChkLstItem(chkItem);
                     Thread.Sleep(500);
@@ -257,9 +257,9 @@ namespace FlightSimFirstOfcV2.Classes
                 Thread.Sleep(CheckLists.chkDelayTime);
             // Type 3 answers from the current state: any value of 1 or more plays pf004 and 0
             // plays pf005. A negative value plays neither.
-            if (chkLstType == 3 && CheckLists.x >= 1)
+            if (chkLstType == 3 && CheckLists.chkItemValue >= 1)
                 Utility.SoundPlayerFunction("PIC\\pf004.wav");
-            if (chkLstType == 3 && CheckLists.x == 0)
+            if (chkLstType == 3 && CheckLists.chkItemValue == 0)
                 Utility.SoundPlayerFunction("PIC\\pf005.wav");
             // Type 3 items never play the response named in the file.
             if (chkLstType == 3)
