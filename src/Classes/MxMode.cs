@@ -282,83 +282,83 @@ namespace FlightSimFirstOfcV2.Classes
                 while (chk == 0)
                 {
                     // Next(1, 21) gives 1..20, so 21 never comes up.
-                    int rndTrueFalse = failChance.Next(1, 21);
-                    if (rndTrueFalse == 21)
+                    int rndSystem = failChance.Next(1, 21);
+                    if (rndSystem == 21)
                     {
-                        rndTrueFalse = 20;
+                        rndSystem = 20;
                     }
 
-                    if (rndTrueFalse == 1 && adfFail == 1)
+                    if (rndSystem == 1 && adfFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         adfFailNum = 1;
                     }
-                    if (rndTrueFalse == 2 && altimeterFail == 1)
+                    if (rndSystem == 2 && altimeterFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         altimeterFailNum = 1;
                     }
-                    if (rndTrueFalse == 3 && attitudeIndFail == 1)
+                    if (rndSystem == 3 && attitudeIndFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         attitudeIndFailNum = 1;
                     }
-                    if (rndTrueFalse == 4 && comm1Fail == 1)
+                    if (rndSystem == 4 && comm1Fail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         comm1FailNum = 1;
                     }
-                    if (rndTrueFalse == 5 && nav1Fail == 1)
+                    if (rndSystem == 5 && nav1Fail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         nav1FailNum = 1;
                     }
-                    if (rndTrueFalse == 6 && compassFail == 1)
+                    if (rndSystem == 6 && compassFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         compassFailNum = 1;
                     }
-                    if (rndTrueFalse == 7 && brakeFail == 1)
+                    if (rndSystem == 7 && brakeFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         brakeFailNum = 1;
                     }
-                    if (rndTrueFalse == 8 && xpndrFail == 1)
+                    if (rndSystem == 8 && xpndrFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         xpndrFailNum = 1;
                     }
-                    if (rndTrueFalse == 9 && vsiFail == 1)
+                    if (rndSystem == 9 && vsiFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         vsiFailNum = 1;
                     }
-                    if (rndTrueFalse == 10 && engFail == 1)
+                    if (rndSystem == 10 && engFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         engFailNum = failChance.Next(1, FlightSimValues.engNumber.Value + 1);
                     }
-                    if (rndTrueFalse == 11 && flapsFail == 1)
+                    if (rndSystem == 11 && flapsFail == 1)
                     {
                         chk++;
                         failureCntr++;
@@ -368,7 +368,7 @@ namespace FlightSimFirstOfcV2.Classes
                     }
                     // Spoilers and gear are picked only when the aircraft has them, so with only
                     // those enabled on such an aircraft nothing matches.
-                    if (rndTrueFalse == 12 && spoilersFail == 1 && FlightSimValues.spoilerAvail.Value == 1)
+                    if (rndSystem == 12 && spoilersFail == 1 && FlightSimValues.spoilerAvail.Value == 1)
                     {
                         chk++;
                         failureCntr++;
@@ -376,7 +376,7 @@ namespace FlightSimFirstOfcV2.Classes
                         spoilerMxValue = FlightSimValues.spoilerPos.Value;
                         spoilersFailNum = 1;
                     }
-                    if (rndTrueFalse == 13 && lndGearFail == 1 && FlightSimValues.landingGearFixedOrRet.Value == 1)
+                    if (rndSystem == 13 && lndGearFail == 1 && FlightSimValues.landingGearFixedOrRet.Value == 1)
                     {
                         chk++;
                         failureCntr++;
@@ -384,49 +384,49 @@ namespace FlightSimFirstOfcV2.Classes
                         lndGrMxValue = FlightSimValues.landingGear.Value;
                         lndGearFailNum = 1;
                     }
-                    if (rndTrueFalse == 14 && pitotHeatFail == 1)
+                    if (rndSystem == 14 && pitotHeatFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         pitotHeatFailNum = 1;
                     }
-                    if (rndTrueFalse == 15 && yawDampFail == 1)
+                    if (rndSystem == 15 && yawDampFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         yawDampFailNum = 1;
                     }
-                    if (rndTrueFalse == 16 && revThrstFail == 1)
+                    if (rndSystem == 16 && revThrstFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         revThrstFailNum = 1;
                     }
-                    if (rndTrueFalse == 17 && autoThrtleFail == 1)
+                    if (rndSystem == 17 && autoThrtleFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         autoThrtleFailNum = 1;
                     }
-                    if (rndTrueFalse == 18 && autoPilotFail == 1)
+                    if (rndSystem == 18 && autoPilotFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         autoPilotFailNum = 1;
                     }
-                    if (rndTrueFalse == 19 && fltDirFail == 1)
+                    if (rndSystem == 19 && fltDirFail == 1)
                     {
                         chk++;
                         failureCntr++;
                         failureTrueFalse = true;
                         fltDirFailNum = 1;
                     }
-                    if (rndTrueFalse == 20 && engAntiIceFail == 1)
+                    if (rndSystem == 20 && engAntiIceFail == 1)
                     {
                         chk++;
                         failureCntr++;
