@@ -20,10 +20,9 @@ namespace FlightSimFirstOfcV2
         {
             /// flaps steps
             int flapsStep = AircraftSystems.flapsNum;
-            // Integer division runs before Math.Round, so the fraction is already dropped and
-            // Round changes nothing. For example, flapsNum 4 gives 16383 / 4 = 4095 per step.
-            // flapsNum must be non-zero.
-            int flapsStpValue = (int)Math.Round((double)(16383 / flapsStep));
+            // Integer division drops the fraction. For example, flapsNum 4 gives 16383 / 4 = 4095
+            // per step. flapsNum must be non-zero.
+            int flapsStpValue = 16383 / flapsStep;
 
             // The checks run from the highest retraction stage down. Each one zeroes its own speed
             // box once it fires, so each callout plays only once, and a zero box means that stage
