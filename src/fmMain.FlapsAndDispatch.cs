@@ -179,13 +179,13 @@ namespace FlightSimFirstOfcV2
             if (Dispatcher.payloadtype == "passenger" )
             {
                 Dispatcher.RandomAcftPayloadWt();
-                nudFltPlnPayload.Value = Convert.ToInt32(Dispatcher.totalPayload);
+                nudFltPlnPayload.Value = Dispatcher.totalPayload;
                 nudPax.Value = Dispatcher.pax;
             }
             if (Dispatcher.payloadtype == "cargo")
             {
                 Dispatcher.RandomAcftCargoWt();
-                nudFltPlnPayload.Value = Convert.ToInt32(Dispatcher.cargoWeight);
+                nudFltPlnPayload.Value = Dispatcher.cargoWeight;
             }
             if (Dispatcher.payloadtype == "")
             {
