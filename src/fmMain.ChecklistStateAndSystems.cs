@@ -62,7 +62,7 @@ namespace FlightSimFirstOfcV2
                 }
                 else { CheckLists.fuelCtrSwitch_chk = 1; }
                 /////////////////////////////// PASSENGER SIGNS SET //////////////////////////////////////////////////
-                if (Convert.ToInt32(FlightSimValues.seatbelts.Value) == 1 && Convert.ToInt32(FlightSimValues.smokeing.Value) == 1)
+                if (FlightSimValues.seatbelts.Value == 1 && FlightSimValues.smokeing.Value == 1)
                 {
                     CheckLists.passSign_chk = 1;
                 }
