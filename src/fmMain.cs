@@ -26,7 +26,7 @@ namespace FlightSimFirstOfcV2
             Utility.GetMainDirectory();
             UserCfgs.SetAcftUserData();
             setAddons();
-            nudPauseSim.Value = (decimal)(UserCfgs.defaultPause);
+            nudPauseSim.Value = UserCfgs.defaultPause;
         }
 
         /// <summary>
@@ -162,16 +162,16 @@ namespace FlightSimFirstOfcV2
                 }
                 // Bytes 8–9 are used as the year and bytes 6–7 as the day of the year, both read
                 // as Int16. Bytes 0, 1 and 2 are used as hour, minute and second.
-                int SimDays = BitConverter.ToInt16((byte[])FlightSimValues.fsLocalDateTime.Value, 8);
-                DateTime SimTime = new DateTime(SimDays, 1, 1, (int)FlightSimValues.fsLocalDateTime.Value[0], (int)FlightSimValues.fsLocalDateTime.Value[1], (int)FlightSimValues.fsLocalDateTime.Value[2]);
-                Int16 SimDaysOffset = BitConverter.ToInt16((byte[])FlightSimValues.fsLocalDateTime.Value, 6);
+                int SimDays = BitConverter.ToInt16(FlightSimValues.fsLocalDateTime.Value, 8);
+                DateTime SimTime = new DateTime(SimDays, 1, 1, FlightSimValues.fsLocalDateTime.Value[0], FlightSimValues.fsLocalDateTime.Value[1], FlightSimValues.fsLocalDateTime.Value[2]);
+                Int16 SimDaysOffset = BitConverter.ToInt16(FlightSimValues.fsLocalDateTime.Value, 6);
                 // Day-of-year counts from 1, so one is taken off before adding it to 1 January.
                 // For example, day 32 gives 1 January plus 31 days, which is 1 February.
                 SimTime = SimTime.Add(new TimeSpan(SimDaysOffset - 1, 0, 0, 0)); // date times begin with 1
                 ACARS.currentFSTime = SimTime.ToShortTimeString();
-                int SimDaysZulu = BitConverter.ToInt16((byte[])FlightSimValues.fsZuluDateTime.Value, 8);
-                DateTime SimTimeZulu = new DateTime(SimDays, 1, 1, (int)FlightSimValues.fsZuluDateTime.Value[0], (int)FlightSimValues.fsZuluDateTime.Value[1], (int)FlightSimValues.fsZuluDateTime.Value[2]);
-                Int16 SimDaysOffsetZulu = BitConverter.ToInt16((byte[])FlightSimValues.fsZuluDateTime.Value, 6);
+                int SimDaysZulu = BitConverter.ToInt16(FlightSimValues.fsZuluDateTime.Value, 8);
+                DateTime SimTimeZulu = new DateTime(SimDays, 1, 1, FlightSimValues.fsZuluDateTime.Value[0], FlightSimValues.fsZuluDateTime.Value[1], FlightSimValues.fsZuluDateTime.Value[2]);
+                Int16 SimDaysOffsetZulu = BitConverter.ToInt16(FlightSimValues.fsZuluDateTime.Value, 6);
                 SimTimeZulu = SimTimeZulu.Add(new TimeSpan(SimDaysOffset - 1, 0, 0, 0)); // date times begin with 1
                 ACARS.FSZuluTime = SimTimeZulu.ToShortTimeString();
                 txtFStime.Text = SimTime.ToShortTimeString();
@@ -315,7 +315,7 @@ namespace FlightSimFirstOfcV2
                 // The sim pauses once the remaining distance drops to the selected value or below.
                 // Zeroing the selector makes this fire only once, and a value of 0 turns the
                 // feature off.
-                if (nudPauseSim.Value >= (decimal)(FlightData.tripDistanceRemaining) && nudPauseSim.Value != 0)
+                if (nudPauseSim.Value >= FlightData.tripDistanceRemaining && nudPauseSim.Value != 0)
                 {
                     FlightSimValues.pause.Value = 1;
                     nudPauseSim.Value = 0;
