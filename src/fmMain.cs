@@ -162,15 +162,15 @@ namespace FlightSimFirstOfcV2
                 }
                 // Bytes 8–9 are used as the year and bytes 6–7 as the day of the year, both read
                 // as Int16. Bytes 0, 1 and 2 are used as hour, minute and second.
-                int SimDays = BitConverter.ToInt16(FlightSimValues.fsLocalDateTime.Value, 8);
-                DateTime SimTime = new DateTime(SimDays, 1, 1, FlightSimValues.fsLocalDateTime.Value[0], FlightSimValues.fsLocalDateTime.Value[1], FlightSimValues.fsLocalDateTime.Value[2]);
+                int SimYear = BitConverter.ToInt16(FlightSimValues.fsLocalDateTime.Value, 8);
+                DateTime SimTime = new DateTime(SimYear, 1, 1, FlightSimValues.fsLocalDateTime.Value[0], FlightSimValues.fsLocalDateTime.Value[1], FlightSimValues.fsLocalDateTime.Value[2]);
                 Int16 SimDaysOffset = BitConverter.ToInt16(FlightSimValues.fsLocalDateTime.Value, 6);
                 // Day-of-year counts from 1, so one is taken off before adding it to 1 January.
                 // For example, day 32 gives 1 January plus 31 days, which is 1 February.
                 SimTime = SimTime.Add(new TimeSpan(SimDaysOffset - 1, 0, 0, 0)); // date times begin with 1
                 ACARS.currentFSTime = SimTime.ToShortTimeString();
-                int SimDaysZulu = BitConverter.ToInt16(FlightSimValues.fsZuluDateTime.Value, 8);
-                DateTime SimTimeZulu = new DateTime(SimDays, 1, 1, FlightSimValues.fsZuluDateTime.Value[0], FlightSimValues.fsZuluDateTime.Value[1], FlightSimValues.fsZuluDateTime.Value[2]);
+                int SimYearZulu = BitConverter.ToInt16(FlightSimValues.fsZuluDateTime.Value, 8);
+                DateTime SimTimeZulu = new DateTime(SimYear, 1, 1, FlightSimValues.fsZuluDateTime.Value[0], FlightSimValues.fsZuluDateTime.Value[1], FlightSimValues.fsZuluDateTime.Value[2]);
                 Int16 SimDaysOffsetZulu = BitConverter.ToInt16(FlightSimValues.fsZuluDateTime.Value, 6);
                 SimTimeZulu = SimTimeZulu.Add(new TimeSpan(SimDaysOffset - 1, 0, 0, 0)); // date times begin with 1
                 ACARS.FSZuluTime = SimTimeZulu.ToShortTimeString();
