@@ -204,11 +204,11 @@ namespace FlightSimFirstOfcV2
                 // Multiplying by 60 turns per-second into per-minute, and 3.28084 turns metres
                 // into feet. A raw value of 256 gives 60 × 3.28084 ≈ 196.85 ft/min.
                 FlightData.acftVertSpd = (FlightSimValues.vspd.Value * 60d * 3.28084) / 256d;
-                double driftCutVarU = 3277;
-                AircraftSystems.eng1VibValue = (FlightSimValues.Eng1Vibration.Value / driftCutVarU);
-                AircraftSystems.eng2VibValue = (FlightSimValues.Eng2Vibration.Value / driftCutVarU);
-                AircraftSystems.eng3VibValue = (FlightSimValues.Eng3Vibration.Value / driftCutVarU);
-                AircraftSystems.eng4VibValue = (FlightSimValues.Eng4Vibration.Value / driftCutVarU);
+                double vibrationScale = 3277;
+                AircraftSystems.eng1VibValue = (FlightSimValues.Eng1Vibration.Value / vibrationScale);
+                AircraftSystems.eng2VibValue = (FlightSimValues.Eng2Vibration.Value / vibrationScale);
+                AircraftSystems.eng3VibValue = (FlightSimValues.Eng3Vibration.Value / vibrationScale);
+                AircraftSystems.eng4VibValue = (FlightSimValues.Eng4Vibration.Value / vibrationScale);
 
                 // The flight phase text box acts as the state machine. These are separate ifs, not
                 // else-ifs, so a handler that changes the phase lets the next handler run in the
