@@ -76,7 +76,7 @@ namespace FlightSimFirstOfcV2
                     // Cargo handling time in seconds is the payload divided by 39. For example, a
                     // payload of 3900 gives 100 seconds, shown as 00:01:40. Payloads under 39 take
                     // one second, so the tick handler's count still reaches its completion check.
-                    payloadCounter = Math.Max(1, Classes.Dispatcher.totalPayload / 39);
+                    cargoCountdown = Math.Max(1, Classes.Dispatcher.totalPayload / 39);
 
                     timerPayload2 = new System.Windows.Forms.Timer();
 
@@ -106,14 +106,14 @@ namespace FlightSimFirstOfcV2
         /// </summary>
         private void timerPayload_Tick(object sender, EventArgs e)
         {
-            TimeSpan ts = TimeSpan.FromSeconds(counter);
+            TimeSpan ts = TimeSpan.FromSeconds(fuelCountdown);
 
             string textLabel = String.Format("{0:D2}:{1:D2}:{2:D2}", ts.Hours, ts.Minutes, ts.Seconds);                                
-            counter--;
+            fuelCountdown--;
 
             // The completion check uses exact equality. A counter that starts at 0 or below goes
             // negative and never triggers it.
-            if (counter == 0)
+            if (fuelCountdown == 0)
             {
                 if (Classes.Dispatcher.suppressFuel == 0)
                     Classes.Dispatcher.BalanceLoadAcftFuel();
@@ -137,7 +137,7 @@ namespace FlightSimFirstOfcV2
         /// </summary>
         private void timerPayload2_Tick(object sender, EventArgs e)
         {
-            counterPayload++;
+            paxTickCount++;
             // Toggling Enabled off and back on forces the ACARS text box to refresh on each tick.
             txtACARSscreen.Enabled = false;
             txtACARSscreen.Enabled = true;
@@ -146,10 +146,10 @@ namespace FlightSimFirstOfcV2
             {
                 if (payloadLoaded == true)
                 {
-                    if (counterPayload == randomPayloadTime)
+                    if (paxTickCount == randomPayloadTime)
                     {
                         currentPaxLoaded--;
-                        counterPayload = 0;
+                        paxTickCount = 0;
                         Random random = new Random();
                         // After the first passenger, each one takes 3 to 6 ticks, because the
                         // upper bound of 7 is exclusive.
@@ -162,8 +162,8 @@ namespace FlightSimFirstOfcV2
                     if (currentPaxLoaded == 0)
                     {
                         Classes.Dispatcher.ResetAcftPayloadValues();
-                        counterPayload = 0;
-                        payloadCounter = 0;
+                        paxTickCount = 0;
+                        cargoCountdown = 0;
                         randomPayloadTime = 0;
                         currentPaxLoaded = 0;
 
@@ -183,10 +183,10 @@ namespace FlightSimFirstOfcV2
                 // the same tick.
                 if (payloadLoaded == false && timerPayload2.Enabled == true)
                 {
-                    if (counterPayload == randomPayloadTime)
+                    if (paxTickCount == randomPayloadTime)
                     {
                         currentPaxLoaded++;
-                        counterPayload = 0;
+                        paxTickCount = 0;
                         Random random = new Random();
                         randomPayloadTime = random.Next(3, 7);
                         Classes.ACARS.grndOpsPayload = currentPaxLoaded.ToString() + "/" + Classes.Dispatcher.pax;
@@ -198,8 +198,8 @@ namespace FlightSimFirstOfcV2
                     {
                         if(Classes.Dispatcher.suppressPayload ==0)
                             Classes.Dispatcher.LoadAcftPayloadPreFlight();
-                        counterPayload = 0;
-                        payloadCounter = 0;
+                        paxTickCount = 0;
+                        cargoCountdown = 0;
                         randomPayloadTime = 0;
                         timerPayload2.Enabled = false;
                         payloadLoaded = true;
@@ -215,17 +215,17 @@ namespace FlightSimFirstOfcV2
             {
                 // Cargo shows a countdown of the remaining seconds, not a passenger count. The
                 // label is formatted before the decrement.
-                TimeSpan ts = TimeSpan.FromSeconds(payloadCounter);
+                TimeSpan ts = TimeSpan.FromSeconds(cargoCountdown);
                 string textLabel = String.Format("{0:D2}:{1:D2}:{2:D2}", ts.Hours, ts.Minutes, ts.Seconds);
-                payloadCounter--;
+                cargoCountdown--;
 
-                if (payloadCounter == 0)
+                if (cargoCountdown == 0)
                 {
                     if (payloadLoaded == true)
                     {
                         Classes.Dispatcher.ResetAcftPayloadValues();
-                        counterPayload = 0;
-                        payloadCounter = 0;
+                        paxTickCount = 0;
+                        cargoCountdown = 0;
                         randomPayloadTime = 0;
                         timerPayload2.Enabled = false;
                         payloadLoaded = false;
@@ -241,8 +241,8 @@ namespace FlightSimFirstOfcV2
                     {
                         if (Classes.Dispatcher.suppressPayload == 0)
                             Classes.Dispatcher.LoadAcftPayloadPreFlight();
-                        counterPayload = 0;
-                        payloadCounter = 0;
+                        paxTickCount = 0;
+                        cargoCountdown = 0;
                         randomPayloadTime = 0;
                         timerPayload2.Enabled = false;
                         payloadLoaded = true;

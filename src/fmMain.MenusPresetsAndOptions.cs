@@ -118,8 +118,8 @@ namespace FlightSimFirstOfcV2
                 // Every payload counter goes back to zero so the next load starts clean, except
                 // that a loaded aircraft counts all its passengers aboard for the next unload, and
                 // the button then offers that unload.
-                counterPayload = 0;
-                payloadCounter = 0;
+                paxTickCount = 0;
+                cargoCountdown = 0;
                 randomPayloadTime = 0;
                 currentPaxLoaded = payloadLoaded ? Classes.Dispatcher.pax : 0;
                 btnLoadPayload.Text = payloadLoaded ? "Unload Payload" : "Load Payload";
@@ -145,8 +145,8 @@ namespace FlightSimFirstOfcV2
                     Classes.Dispatcher.ResetAcftPayloadValues();
                     payloadLoaded = false;
                 }
-                counterPayload = 0;
-                payloadCounter = 0;
+                paxTickCount = 0;
+                cargoCountdown = 0;
                 randomPayloadTime = 0;
                 currentPaxLoaded = 0;
                 btnLoadPayload.Text = "Load Payload";
@@ -168,7 +168,7 @@ namespace FlightSimFirstOfcV2
             if (timerPayload.Enabled && Classes.Dispatcher.suppressFuel == 0)
             {
                 Classes.Dispatcher.BalanceLoadAcftFuel();
-                counter = 0;
+                fuelCountdown = 0;
                 Classes.ACARS.grndOpsFuelTime = ""; 
                 timerPayload.Enabled = false;
             }
@@ -683,7 +683,7 @@ namespace FlightSimFirstOfcV2
                         // The countdown is the wait in timer ticks at one tick per second. For
                         // example, an uplift of 3000 with y = 3 gives (3000 + 6000) / 29 = 310
                         // seconds. Integer division drops the remainder.
-                        counter = (Classes.Dispatcher.upliftFuel + z) / 29;
+                        fuelCountdown = (Classes.Dispatcher.upliftFuel + z) / 29;
                         // A fresh Timer is built and wired on every realistic request. This is the
                         // only place in this file that attaches timerPayload_Tick.
                         timerPayload = new System.Windows.Forms.Timer();

@@ -13,7 +13,7 @@ namespace FlightSimFirstOfcV2
         public static bool connectionFlag;
         public static bool rdyForReset;
         private bool payloadLoaded;
-        private int counterPayload, payloadCounter, randomPayloadTime, currentPaxLoaded, counter;
+        private int paxTickCount, cargoCountdown, randomPayloadTime, currentPaxLoaded, fuelCountdown;
 
         public fmMain()
         {
