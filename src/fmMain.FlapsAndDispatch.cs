@@ -533,11 +533,11 @@ namespace FlightSimFirstOfcV2
 	                        // The two Substring calls strip up to the second '=' to leave V1.
 	                        string[] words1 = item.Split('-');
 
-	                        string one = words1[0];
-	                        string two = one.Substring(one.IndexOf('=') + 1);
-	                        string three = two.Substring(two.IndexOf('=') + 1);
+	                        string rowHead = words1[0];
+	                        string weightAndV1 = rowHead.Substring(rowHead.IndexOf('=') + 1);
+	                        string v1Text = weightAndV1.Substring(weightAndV1.IndexOf('=') + 1);
 
-	                        nudV1.Value = Convert.ToInt32(three);
+	                        nudV1.Value = Convert.ToInt32(v1Text);
 	                        nudVR.Value = Convert.ToInt32(words1[1]);
 	                        nudV2.Value = Convert.ToInt32(words1[2]);
 	                        check = true;
