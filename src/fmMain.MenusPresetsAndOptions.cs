@@ -675,22 +675,22 @@ namespace FlightSimFirstOfcV2
                         if (Classes.Dispatcher.upliftFuel < 0)
                             Classes.Dispatcher.upliftFuel = Convert.ToInt32(Classes.FlightData.acftCurrentFuel) - Classes.Dispatcher.FOB;
                         Random r = new Random();
-                        // Random.Next excludes its upper bound, so the queue position y is 1 to 6.
+                        // Random.Next excludes its upper bound, so queuePos is 1 to 6.
                         // Each place in the queue adds 2000 to the fuel figure before the wait is
                         // scaled.
-                        int y = r.Next(1, 7);
-                        int z = y * 2000;
+                        int queuePos = r.Next(1, 7);
+                        int queueFuel = queuePos * 2000;
                         // The countdown is the wait in timer ticks at one tick per second. For
-                        // example, an uplift of 3000 with y = 3 gives (3000 + 6000) / 29 = 310
+                        // example, an uplift of 3000 with queuePos 3 gives (3000 + 6000) / 29 = 310
                         // seconds. Integer division drops the remainder.
-                        fuelCountdown = (Classes.Dispatcher.upliftFuel + z) / 29;
+                        fuelCountdown = (Classes.Dispatcher.upliftFuel + queueFuel) / 29;
                         // A fresh Timer is built and wired on every realistic request. This is the
                         // only place in this file that attaches timerPayload_Tick.
                         timerPayload = new System.Windows.Forms.Timer();
                         timerPayload.Tick += new EventHandler(timerPayload_Tick);
                         timerPayload.Interval = 1000;
                         timerPayload.Start();
-                        MessageBox.Show("Fuel request sent to ground ops, this aircraft is number " + y + " in the fueling queue.", "Ground Operations");
+                        MessageBox.Show("Fuel request sent to ground ops, this aircraft is number " + queuePos + " in the fueling queue.", "Ground Operations");
                     }
                     if (!pressedOK)
                     {
