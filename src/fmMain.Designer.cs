@@ -234,7 +234,7 @@ namespace FlightSimFirstOfcV2
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.fltsimtimer = new System.Windows.Forms.Timer(this.components);
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
-            this.timerPayload = new System.Windows.Forms.Timer(this.components);
+            this.timerFuel = new System.Windows.Forms.Timer(this.components);
             this.timerPayload2 = new System.Windows.Forms.Timer(this.components);
             this.btnConnectToolStrip = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -2545,9 +2545,9 @@ namespace FlightSimFirstOfcV2
             // 
             this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
             // 
-            // timerPayload
+            // timerFuel
             // 
-            this.timerPayload.Tick += new System.EventHandler(this.timerPayload_Tick);
+            this.timerFuel.Tick += new System.EventHandler(this.timerFuel_Tick);
             // 
             // timerPayload2
             // 
@@ -2730,7 +2730,7 @@ namespace FlightSimFirstOfcV2
         private System.Windows.Forms.Button btnUpDateTOLD;
         private System.Windows.Forms.Button btnLoadFuel;
         private System.Windows.Forms.Button btnLoadPayload;
-        private System.Windows.Forms.Timer timerPayload;
+        private System.Windows.Forms.Timer timerFuel;
         private System.Windows.Forms.Button btnLoadAcftHistory;
         private System.Windows.Forms.ToolStripButton btnConnectToolStrip;
         private System.Windows.Forms.ToolStripTextBox txtFlightPhase;

@@ -104,7 +104,7 @@ namespace FlightSimFirstOfcV2
         /// Counts the fuel-loading countdown down once per tick. The label is formatted before the
         /// decrement, so the screen shows the remaining time including the current second.
         /// </summary>
-        private void timerPayload_Tick(object sender, EventArgs e)
+        private void timerFuel_Tick(object sender, EventArgs e)
         {
             TimeSpan ts = TimeSpan.FromSeconds(fuelCountdown);
 
@@ -118,11 +118,11 @@ namespace FlightSimFirstOfcV2
                 if (Classes.Dispatcher.suppressFuel == 0)
                     Classes.Dispatcher.BalanceLoadAcftFuel();
 
-                timerPayload.Stop();
+                timerFuel.Stop();
                 Classes.ACARS.grndOpsFuelTime = "";
                 Classes.Utility.MessageBeep();
                 Classes.ACARS.grrndOpsMsg = "MSG FROM GRND OPS: FUEL LOADED";
-                timerPayload.Enabled = false;
+                timerFuel.Enabled = false;
             }
 
                 // The completion block clears the time instead, so no last "00:00:01" is left.

@@ -165,12 +165,12 @@ namespace FlightSimFirstOfcV2
             // The menu path applies the dispatched fuel at once and cancels the countdown. It does
             // this only while a timed fueling is running and fuel is not suppressed; in every
             // other case the user gets the "no fuel operations" warning.
-            if (timerPayload.Enabled && Classes.Dispatcher.suppressFuel == 0)
+            if (timerFuel.Enabled && Classes.Dispatcher.suppressFuel == 0)
             {
                 Classes.Dispatcher.BalanceLoadAcftFuel();
                 fuelCountdown = 0;
                 Classes.ACARS.grndOpsFuelTime = ""; 
-                timerPayload.Enabled = false;
+                timerFuel.Enabled = false;
             }
             else
             {
@@ -659,9 +659,9 @@ namespace FlightSimFirstOfcV2
             if (Classes.FlightSimValues.Ground1_or_Air0.Value == 1)
             {
                 // A zero FOB means dispatch has no fuel figure for this flight. A running
-                // timerPayload means a timed fueling is already counting down, so a second request
+                // timerFuel means a timed fueling is already counting down, so a second request
                 // is refused rather than stacking another timer.
-                if (Classes.Dispatcher.FOB != 0 && timerPayload.Enabled == false)
+                if (Classes.Dispatcher.FOB != 0 && timerFuel.Enabled == false)
                 {
                     Classes.Dispatcher.upliftFuel = 0;
                     bool pressedOK;
@@ -685,11 +685,11 @@ namespace FlightSimFirstOfcV2
                         // seconds. Integer division drops the remainder.
                         fuelCountdown = (Classes.Dispatcher.upliftFuel + queueFuel) / 29;
                         // A fresh Timer is built and wired on every realistic request. This is the
-                        // only place in this file that attaches timerPayload_Tick.
-                        timerPayload = new System.Windows.Forms.Timer();
-                        timerPayload.Tick += new EventHandler(timerPayload_Tick);
-                        timerPayload.Interval = 1000;
-                        timerPayload.Start();
+                        // only place in this file that attaches timerFuel_Tick.
+                        timerFuel = new System.Windows.Forms.Timer();
+                        timerFuel.Tick += new EventHandler(timerFuel_Tick);
+                        timerFuel.Interval = 1000;
+                        timerFuel.Start();
                         MessageBox.Show("Fuel request sent to ground ops, this aircraft is number " + queuePos + " in the fueling queue.", "Ground Operations");
                     }
                     if (!pressedOK)

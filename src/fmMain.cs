@@ -108,7 +108,7 @@ namespace FlightSimFirstOfcV2
                 btnUpDateTOLD.Enabled = false;
                 btnLoadAcftHistory.Enabled = false;
                 btnSaveAcftHistory.Enabled = false;
-                timerPayload.Stop();
+                timerFuel.Stop();
                 // Any failure while closing is swallowed, so the button state may not be updated.
                 txtFStime.Text = "OFFLINE";
             }
