@@ -790,16 +790,16 @@ namespace FlightSimFirstOfcV2
         #endregion purposeMethods
 
         #region CheckList Buttons
-        #region btnReset_Click
+        #region btnPreFltChks_Click
         /// <summary>
         /// Each checklist button resets its own progress counter to 0 after calling startChkLstBtn.
         /// </summary>
-        private void btnReset_Click(object sender, EventArgs e)
+        private void btnPreFltChks_Click(object sender, EventArgs e)
         {
             startChkLstBtn("pf", btnPreFltChks);
             Classes.CheckLists.pf = 0;
         }
-        #endregion btnReset_Click
+        #endregion btnPreFltChks_Click
 
         #region btnBeforeStartChkLst_Click
         private void btnBeforeStartChkLst_Click(object sender, EventArgs e)

@@ -742,7 +742,7 @@ namespace FlightSimFirstOfcV2
             this.btnLoadFuel.TabIndex = 98;
             this.btnLoadFuel.Text = "Load Fuel";
             this.btnLoadFuel.UseVisualStyleBackColor = true;
-            this.btnLoadFuel.Click += new System.EventHandler(this.btnLoadFuelPayload_Click);
+            this.btnLoadFuel.Click += new System.EventHandler(this.btnLoadFuel_Click);
             // 
             // grpDispPayload
             // 
@@ -1038,7 +1038,7 @@ namespace FlightSimFirstOfcV2
             this.btnPreFltChks.TabIndex = 88;
             this.btnPreFltChks.Text = "Pre-flight";
             this.btnPreFltChks.UseVisualStyleBackColor = true;
-            this.btnPreFltChks.Click += new System.EventHandler(this.btnReset_Click);
+            this.btnPreFltChks.Click += new System.EventHandler(this.btnPreFltChks_Click);
             // 
             // btnShutDownChkList
             // 
@@ -2006,7 +2006,7 @@ namespace FlightSimFirstOfcV2
             this.chkMngRevThrustOpt.TabIndex = 257;
             this.chkMngRevThrustOpt.Text = "Mng Thrust";
             this.chkMngRevThrustOpt.UseVisualStyleBackColor = true;
-            this.chkMngRevThrustOpt.CheckedChanged += new System.EventHandler(this.chkEngRevThrustOpt_CheckedChanged);
+            this.chkMngRevThrustOpt.CheckedChanged += new System.EventHandler(this.chkMngRevThrustOpt_CheckedChanged);
             // 
             // chkDisconAT
             // 

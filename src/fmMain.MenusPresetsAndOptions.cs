@@ -538,10 +538,8 @@ namespace FlightSimFirstOfcV2
             { Classes.VirtualCoPilot.mngSpoilers = 0; }
         }
 
-        private void chkEngRevThrustOpt_CheckedChanged(object sender, EventArgs e)
+        private void chkMngRevThrustOpt_CheckedChanged(object sender, EventArgs e)
         {
-            // The handler name says EngRevThrust but it reads chkMngRevThrustOpt. The designer
-            // wiring decides which control actually fires it.
             if (chkMngRevThrustOpt.Checked == true)
             { Classes.VirtualCoPilot.mngRevThrust = 1; }
             if (chkMngRevThrustOpt.Checked == false)
@@ -652,7 +650,7 @@ namespace FlightSimFirstOfcV2
         }
 
        
-        private void btnLoadFuelPayload_Click(object sender, EventArgs e)
+        private void btnLoadFuel_Click(object sender, EventArgs e)
         {
             // Ground operations only run while the sim reports the aircraft on the ground;
             // Ground1_or_Air0 is 1 on the ground and 0 in the air.
