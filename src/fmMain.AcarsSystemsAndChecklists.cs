@@ -900,7 +900,6 @@ namespace FlightSimFirstOfcV2
             // The airport fields are cleared before the dialog opens, so they stay empty if the
             // user cancels.
             Classes.Utility.ClearsTxtBoxes(grpAirportInfo);
-            string mainDir = Classes.Utility.mainDir;
 
             openFileDialog1.Reset();
             DialogResult result = openFileDialog1.ShowDialog();

@@ -72,7 +72,6 @@ namespace FlightSimFirstOfcV2
 
                 if (_rltTime)
                 {
-                    Random random = new Random();
                     // Cargo handling time in seconds is the payload divided by 39. For example, a
                     // payload of 3900 gives 100 seconds, shown as 00:01:40. Payloads under 39 take
                     // one second, so the tick handler's count still reaches its completion check.
