@@ -8,7 +8,7 @@ namespace FlightSimFirstOfcV2
     {
         /// <summary>
         /// Landing roll handler; reverse-idle happens once airspeed drops under revidleSpd, and the
-        /// handler hands off to taxi-in below 35 mph ground speed.
+        /// handler hands off to taxi-in below 35 knots ground speed.
         /// </summary>
         private void landingRoll()
         {
@@ -23,8 +23,8 @@ namespace FlightSimFirstOfcV2
             //80 kts callout or reject callout
             if (VirtualCoPilot.callEightyKnots != 0) { VirtualCoPilot.CallLndgSpds(); }
 
-            // The threshold is in MPH ground speed, not knots airspeed.
-            if (FlightData.acftGrndSpdMPH < 35)
+            // The threshold is in ground speed, not airspeed.
+            if (FlightData.acftGrndSpdKts < 35)
             {
                 txtFlightPhase.Text = "Taxi-In";
             }
@@ -46,12 +46,12 @@ namespace FlightSimFirstOfcV2
             if (VirtualCoPilot.setautobrkforlnding == 1 && FlightSimValues.autoBrakes.Value > 1) { FlightSimValues.autoBrakes.Value = 1; }
 
             //Complex lights
-            if (VirtualCoPilot.mngComplexLghts == 1 && Convert.ToInt32(FlightData.acftGrndSpdMPH) < 11) { complexLightsMgt(); }
+            if (VirtualCoPilot.mngComplexLghts == 1 && Convert.ToInt32(FlightData.acftGrndSpdKts) < 11) { complexLightsMgt(); }
 
             //Start after landing ckeck list
-            if (CheckLists.autoStartChkList == 1 && CheckLists.afterLndgChkLstFlg == 0 && !CheckLists.activeChkLst && FlightData.acftGrndSpdMPH < 25)
+            if (CheckLists.autoStartChkList == 1 && CheckLists.afterLndgChkLstFlg == 0 && !CheckLists.activeChkLst && FlightData.acftGrndSpdKts < 25)
             {
-                // After-landing checklist waits for ground speed under 25 mph and no other active
+                // After-landing checklist waits for ground speed under 25 knots and no other active
                 // checklist, then starts once.
                 startChkLstAuto("al", btnAfterLandingChkList); CheckLists.afterLndgChkLstFlg = 1;
             }

@@ -200,7 +200,7 @@ namespace FlightSimFirstOfcV2
                 FlightData.GrndAlt = Utility.MetersToFeetRd0(meterAltint);
                 FlightData.AcftMSL = Utility.MetersToFeetRd0(Convert.ToInt32(FlightSimValues.acftMSLAltitude.Value));
                 FlightData.acftAirSpdKts = FlightSimValues.airspeed.Value / 128d;
-                FlightData.acftGrndSpdMPH = Utility.MetersPerSecondToKnots(FlightSimValues.acftGrndSpd.Value);
+                FlightData.acftGrndSpdKts = Utility.MetersPerSecondToKnots(FlightSimValues.acftGrndSpd.Value);
                 // Multiplying by 60 turns per-second into per-minute, and 3.28084 turns metres
                 // into feet. A raw value of 256 gives 60 × 3.28084 ≈ 196.85 ft/min.
                 FlightData.acftVertSpd = (FlightSimValues.vspd.Value * 60d * 3.28084) / 256d;
@@ -452,7 +452,7 @@ namespace FlightSimFirstOfcV2
 
             // The taxi checklist starts automatically once ground speed passes 9 and no other
             // checklist is active.
-            if (CheckLists.autoStartChkList == 1 && CheckLists.taxiChkLstFlg == 0 && CheckLists.activeChkLst == false && FlightData.acftGrndSpdMPH > 9)
+            if (CheckLists.autoStartChkList == 1 && CheckLists.taxiChkLstFlg == 0 && CheckLists.activeChkLst == false && FlightData.acftGrndSpdKts > 9)
             {
                 this.startChkLstAuto("tx", btnTaxiChkList);
                 CheckLists.taxiChkLstFlg = 1;

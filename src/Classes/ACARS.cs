@@ -164,7 +164,7 @@ namespace FlightSimFirstOfcV2.Classes
                      "   Dist     \t" + FlightData.tripDistanceGone + "\t\tRem      " + FlightData.tripDistanceRemaining + Environment.NewLine +
                      "   Payld    \t" + FlightData.acftPayload.ToString("f0") + "\t\tGross    " + FlightData.acftGross.ToString("f0") + Environment.NewLine +
                      "   Fuel      \t" + FlightData.acftCurrentFuel.ToString("f0") + "\t\tEnd       " + FlightData.acftEndFuel + Environment.NewLine +
-                     "   Gndsp \t" + FlightData.acftGrndSpdMPH.ToString("f0") + "\t\tIAS        " + FlightData.acftAirSpdKts.ToString("f0") + Environment.NewLine +
+                     "   Gndsp \t" + FlightData.acftGrndSpdKts.ToString("f0") + "\t\tIAS        " + FlightData.acftAirSpdKts.ToString("f0") + Environment.NewLine +
                      "   Pitch   \t" + FlightSimValues.acftPitch.Value.ToString("F0") + "\t\tBank     " + FlightSimValues.bankAngle.Value.ToString("F0") + Environment.NewLine +
                      "   VSP   \t" + FlightSimValues.autoPilotAcftVertSpeed.Value.ToString("F0") + "\t\tHDG     " + FlightSimValues.currentAcftHeadingvalue.Value.ToString("F0") + Environment.NewLine +
                      "   ELV \t" + FlightData.GrndAlt + "\t\tALT      " + FlightData.acftAlt + Environment.NewLine +

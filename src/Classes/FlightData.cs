@@ -18,7 +18,7 @@ namespace FlightSimFirstOfcV2.Classes {
         public static int tripDistanceRemaining = 1000;
         public static int tripDistanceGone = 0;
         public static double acftAirSpdKts = 0;
-        public static double acftGrndSpdMPH = 0;
+        public static double acftGrndSpdKts = 0;
         public static double acftVertSpd = 0.0;
         public static double acftAlt = 0;
         public static int fltAltSetAPonTakeOff = 0;
@@ -126,9 +126,9 @@ namespace FlightSimFirstOfcV2.Classes {
             double routeMilesDec = Convert.ToDouble(tripDistanceRemaining);
             // With no ground speed there is no time left to reckon, so end fuel keeps its last
             // value.
-            if (acftGrndSpdMPH <= 0)
+            if (acftGrndSpdKts <= 0)
                 return;
-            double timeLeftBetweenAirports = (routeMilesDec / acftGrndSpdMPH);
+            double timeLeftBetweenAirports = (routeMilesDec / acftGrndSpdKts);
             // Total fuel flow per hour times hours left; the result uses the same units as the
             // flow values and current fuel.
             double totalFuelUsedInFlightDec = totfh * timeLeftBetweenAirports;

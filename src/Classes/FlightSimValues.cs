@@ -375,9 +375,9 @@ namespace FlightSimFirstOfcV2.Classes
         /// </summary>
         public static FSUIPC.Offset<int> airspeed = new FSUIPC.Offset<int>(0x02BC); // Indicated Airspeed, in knots x 128. 
         /// <summary>
-        /// Ground speed is a double, in kph per the note, not in knots.
+        /// Ground speed is a double, in metres per second, not in knots.
         /// </summary>
-        public static FSUIPC.Offset<double> acftGrndSpd = new FSUIPC.Offset<double>(0x6030); // Kph 
+        public static FSUIPC.Offset<double> acftGrndSpd = new FSUIPC.Offset<double>(0x6030); // Metres per second
         /// <summary>
         /// Feet per minute × 256, so a raw 128000 is about 500 fpm. A negative value means
         /// descending.

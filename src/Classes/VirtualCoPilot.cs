@@ -322,12 +322,12 @@ namespace FlightSimFirstOfcV2.Classes
 
             // The ground speed call is limited to the ground below 70% N1, which leaves out the
             // takeoff roll. gndSpdWarn latches the call until speed drops back under gswarnSpd.
-            if (FlightData.acftGrndSpdMPH > gswarnSpd && FlightSimValues.eng1N1.Value < 70 && gndSpdWarn == 0 && gswarntaxi == 1 && FlightSimValues.Ground1_or_Air0.Value == 1)
+            if (FlightData.acftGrndSpdKts > gswarnSpd && FlightSimValues.eng1N1.Value < 70 && gndSpdWarn == 0 && gswarntaxi == 1 && FlightSimValues.Ground1_or_Air0.Value == 1)
             {
                 Utility.SoundPlayerFunctionNewThread(@"FO\fo200" + ranNumStrGndSpdWarn + ".wav"); // ground over speed call
                 gndSpdWarn = 1;
             }
-            if (FlightData.acftGrndSpdMPH < gswarnSpd && gswarntaxi == 1)
+            if (FlightData.acftGrndSpdKts < gswarnSpd && gswarntaxi == 1)
             {
                 gndSpdWarn = 0;
             }
@@ -383,21 +383,21 @@ namespace FlightSimFirstOfcV2.Classes
         {
             // Landing roll callouts run as a chain through callEightyKnots: 2 after the 80-knot
             // call, then 3, 4, and finally 0 at 40. Each stage needs the previous one, so a missed
-            // 80-knot call suppresses the rest. The thresholds are compared with the MPH ground
-            // speed value.
-            if (FlightData.acftGrndSpdMPH < 80 && callEightyKnots == 2)
+            // 80-knot call suppresses the rest. The thresholds are compared with the ground
+            // speed.
+            if (FlightData.acftGrndSpdKts < 80 && callEightyKnots == 2)
             {
                 callEightyKnots = 3;
                 Utility.SoundPlayerFunctionNewThread(@"FO\fo0138.wav");
             }
 
-            if (FlightData.acftGrndSpdMPH < 60 && callEightyKnots == 3)
+            if (FlightData.acftGrndSpdKts < 60 && callEightyKnots == 3)
             {
                 callEightyKnots = 4;
                 Utility.SoundPlayerFunctionNewThread(@"FO\60knts.wav");
             }
 
-            if (FlightData.acftGrndSpdMPH < 40 && callEightyKnots == 4)
+            if (FlightData.acftGrndSpdKts < 40 && callEightyKnots == 4)
             {
                 callEightyKnots = 0;
                 Utility.SoundPlayerFunctionNewThread(@"FO\40knts.wav");

@@ -237,7 +237,7 @@ namespace FlightSimFirstOfcV2.Tests
         [Fact]
         public void EndFuelAtNoGroundSpeedKeepsItsLastValue()
         {
-            FlightData.acftGrndSpdMPH = 0;
+            FlightData.acftGrndSpdKts = 0;
             FlightData.acftEndFuel = 5000;
             FlightData.CalcEndFuel();
             Assert.Equal(5000, FlightData.acftEndFuel);
