@@ -498,7 +498,7 @@ namespace FlightSimFirstOfcV2.Classes
                 // Same 65536-per-360-degree scaling as the takeoff heading. The autopilot keeps
                 // flying the runway track if a go-around is flown.
                 FlightSimValues.autoPilotheadingholdvalue.Value = ((convertedAcftHeading * 65536) / 360); // heading
-                FlightSimValues.autoPilotAcftAltitude.Value = 79953920;      // altitude 1000ft
+                FlightSimValues.autoPilotAcftAltitude.Value = 79953920;      // altitude 4000 ft (1220 m x 65536)
                 resetap = 0;
                 Utility.ShowFSMessage("AutoPilot set for missed approach", 10);
             }
