@@ -229,7 +229,7 @@ namespace FlightSimFirstOfcV2.Forms
             this.btnFailBrakes.TabIndex = 7;
             this.btnFailBrakes.Text = "Brakes";
             this.btnFailBrakes.UseVisualStyleBackColor = false;
-            this.btnFailBrakes.Click += new System.EventHandler(this.btnFailFuelGauge_Click);
+            this.btnFailBrakes.Click += new System.EventHandler(this.btnFailBrakes_Click);
             // 
             // btnFailMstAp
             // 

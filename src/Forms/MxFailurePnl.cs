@@ -221,7 +221,7 @@ namespace FlightSimFirstOfcV2.Forms
         /// <summary>
         /// Wired to the Brakes button; toggles brakeFailNum.
         /// </summary>
-        private void btnFailFuelGauge_Click(object sender, EventArgs e)
+        private void btnFailBrakes_Click(object sender, EventArgs e)
         {
             if (MxMode.brakeFailNum == 1)
             {
