@@ -125,7 +125,6 @@ namespace FlightSimFirstOfcV2.Forms
         private void btnFailEng_Click(object sender, EventArgs e)
         {
             Random ranNum = new Random();
-            int engNum = 0;
 
             if (MxMode.engFailNum > 0)
             {
@@ -139,8 +138,7 @@ namespace FlightSimFirstOfcV2.Forms
                 // Random.Next excludes its upper bound, so the +1 gives a range of 1 to engNumber:
                 // with 4 engines, 1 to 4. With engNumber at 0 the range is empty and Next returns
                 // 1.
-                engNum = ranNum.Next(1, FlightSimValues.engNumber.Value + 1);
-                MxMode.engFailNum = engNum;
+                MxMode.engFailNum = ranNum.Next(1, FlightSimValues.engNumber.Value + 1);
             }
             ChkMxModeStatus();
         }
