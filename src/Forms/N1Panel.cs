@@ -23,7 +23,7 @@ namespace FlightSimFirstOfcV2.Forms
         private void computeN1(int N1pct)
         {
             const double parmax = 100;
-            double proval = (Convert.ToDouble(N1pct)) / parmax;
+            double proval = N1pct / parmax;
             // Scale runs 0 to 16383 for 0 to 100 percent, so 75 gives 0.75 * 16383 = 12287.25,
             // which Convert.ToInt16 rounds to the default 12287.
             double intval = (proval * 16383);
