@@ -581,12 +581,11 @@ namespace FlightSimFirstOfcV2.Forms
             // weights.
             clearProfileData();
 
-            var mydir = Utility.mainDir;
             // openFileDialog1 is shared by every button on this form. Resetting it before and
             // after each use stops one button's folder and file name from carrying over to the
             // next.
             openFileDialog1.Reset();
-            openFileDialog1.InitialDirectory = mydir + @"\Aircraft";
+            openFileDialog1.InitialDirectory = Utility.mainDir + @"\Aircraft";
             
             DialogResult result = openFileDialog1.ShowDialog();
 
@@ -599,8 +598,7 @@ namespace FlightSimFirstOfcV2.Forms
                         activeAcftprofile = filename;
                        // Replaces the type read from the file with the file's own name, so a later
                        // save goes back to the same file. "...\Aircraft\B738.cfg" gives "B738".
-                       var lacftType = Path.GetFileName(filename).Replace(".cfg", "");
-                       txtAcftType.Text = lacftType;
+                       txtAcftType.Text = Path.GetFileName(filename).Replace(".cfg", "");
                    }
                     catch (Exception exc)
                     {
@@ -613,9 +611,8 @@ namespace FlightSimFirstOfcV2.Forms
         private void btnDelAcft_Click(object sender, EventArgs e)
         {
             var acftType = txtAcftType.Text.Trim();
-            var cfgStr = ".cfg";
 
-            Utility.DeleteFile(@"\Aircraft\" + acftType + cfgStr);
+            Utility.DeleteFile(@"\Aircraft\" + acftType + ".cfg");
             // The form is cleared here whether or not a file was deleted.
             clearProfileData();
         }
@@ -628,9 +625,8 @@ namespace FlightSimFirstOfcV2.Forms
         private void btnSelAcftImg_Click(object sender, EventArgs e)
         {
             txtAcftImg.Clear();
-            var mydir = Utility.mainDir;
             openFileDialog1.Reset();
-            openFileDialog1.InitialDirectory = mydir + @"\Aircraft\Images";
+            openFileDialog1.InitialDirectory = Utility.mainDir + @"\Aircraft\Images";
             DialogResult result = openFileDialog1.ShowDialog();
 
             if (result == DialogResult.OK)
@@ -641,8 +637,7 @@ namespace FlightSimFirstOfcV2.Forms
                     // Only the file name is kept, not its folder. txtAcftImg_TextChanged always
                     // looks for it under Aircraft\Images, so "D:\pics\b738.jpg" becomes "b738.jpg"
                     // and is looked up there.
-                    var lacftImg = Path.GetFileName(filename);
-                    txtAcftImg.Text = lacftImg;
+                    txtAcftImg.Text = Path.GetFileName(filename);
                 }
                 catch (Exception exc)
                 {
