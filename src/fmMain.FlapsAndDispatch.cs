@@ -348,7 +348,7 @@ namespace FlightSimFirstOfcV2
 
 	        // Any source other than exactly "NOAA" uses the HIFI lookup. The NOAA calls pass 1 for
 	        // departure and 2 for destination.
-	        if (Weather.wxsourse != "NOAA".Trim())
+	        if (Weather.wxsourse != "NOAA")
 	        {
 	            Weather.HIFIWxInfo(txtFromICAO.Text);
 	            Weather.HIFIWxInfo(txtToICAO.Text);

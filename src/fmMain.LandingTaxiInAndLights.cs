@@ -85,10 +85,7 @@ namespace FlightSimFirstOfcV2
         private void acftLightSys()
         {
             chkBeacon.Checked = FlightSimValues.lights.Value[1];
-            chkBeacon.Checked = FlightSimValues.lights.Value[1];
             chkCabin.Checked = FlightSimValues.lights.Value[9];
-            chkCabin.Checked = FlightSimValues.lights.Value[9];
-            chkInstuments.Checked = FlightSimValues.lights.Value[5];
             chkInstuments.Checked = FlightSimValues.lights.Value[5];
             chkLanding.Checked = FlightSimValues.lights.Value[2];
             chkLogo.Checked = FlightSimValues.lights.Value[8];

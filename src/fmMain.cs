@@ -416,24 +416,24 @@ namespace FlightSimFirstOfcV2
             if (FlightSimValues.engNumber.Value == 1 && AircraftSystems.eng1StartFlag == 1)
             {
                 Utility.SoundPlayerFunctionNewThread("FO\\fo0167.wav");
-                txtFlightPhase.Text = txtFlightPhase.Text = "After Start"; }
+                txtFlightPhase.Text = "After Start"; }
 
             // With two or more engines, all engines count as started only when their start flags
             // are set and their vibration readings are exactly equal.
             if (FlightSimValues.engNumber.Value == 2 && AircraftSystems.eng1StartFlag == 1 && AircraftSystems.eng2StartFlag == 1 && FlightSimValues.Eng1Vibration.Value == FlightSimValues.Eng2Vibration.Value)
             {
                 Utility.SoundPlayerFunction("FO\\fo0167.wav");
-                txtFlightPhase.Text = txtFlightPhase.Text = "After Start"; }
+                txtFlightPhase.Text = "After Start"; }
 
             if (FlightSimValues.engNumber.Value == 3 && AircraftSystems.eng1StartFlag == 1 && AircraftSystems.eng2StartFlag == 1 && AircraftSystems.eng3StartFlag == 1 && FlightSimValues.Eng1Vibration.Value == FlightSimValues.Eng2Vibration.Value && FlightSimValues.Eng1Vibration.Value == FlightSimValues.Eng3Vibration.Value)
             {
                 Utility.SoundPlayerFunction("FO\\fo0167.wav");
-                txtFlightPhase.Text = txtFlightPhase.Text = "After Start"; }
+                txtFlightPhase.Text = "After Start"; }
 
             if (FlightSimValues.engNumber.Value == 4 && AircraftSystems.eng1StartFlag == 1 && AircraftSystems.eng2StartFlag == 1 && AircraftSystems.eng3StartFlag == 1 && AircraftSystems.eng4StartFlag == 1 && FlightSimValues.Eng1Vibration.Value == FlightSimValues.Eng2Vibration.Value && FlightSimValues.Eng1Vibration.Value == FlightSimValues.Eng3Vibration.Value && FlightSimValues.Eng1Vibration.Value == FlightSimValues.Eng4Vibration.Value)
             {
                 Utility.SoundPlayerFunction("FO\\fo0167.wav");
-                txtFlightPhase.Text = txtFlightPhase.Text = "After Start"; }  
+                txtFlightPhase.Text = "After Start"; }  
         }
 
         private void afterStart()
