@@ -83,7 +83,7 @@ namespace FlightSimFirstOfcV2.Tests
                     {
                         Ui.Click(form, button);
                         var run = CheckLists.chkListThread;
-                        while (run.IsAlive && !File.ReadAllText(sim.File).Contains("0x3380 string[127] " + lastItem + Environment.NewLine))
+                        while (run.IsAlive && !sim.Read().Contains("0x3380 string[127] " + lastItem + Environment.NewLine))
                             Thread.Sleep(20);
                         Assert.True(run.IsAlive, button);
                         run.Join();

@@ -58,7 +58,7 @@ namespace FlightSimFirstOfcV2.Tests
                 Ui.Click(form, "btnBeforeStartChkLst");
                 // Each item's name stays in the simulator's message offset while the item waits.
                 var run = CheckLists.chkListThread;
-                while (run.IsAlive && !File.ReadAllText(sim.File).Contains("Doors armed"))
+                while (run.IsAlive && !sim.Read().Contains("Doors armed"))
                     Thread.Sleep(20);
                 Assert.Contains("Doors armed", File.ReadAllText(sim.File));
                 run.Join();

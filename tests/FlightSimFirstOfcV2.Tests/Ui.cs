@@ -80,6 +80,14 @@ namespace FlightSimFirstOfcV2.Tests
             public void Set(string line) => System.IO.File.WriteAllLines(File,
                 System.IO.File.ReadAllLines(File).Select(l => l.Split(' ')[0] == line.Split(' ')[0] ? line : l));
 
+            /// <summary>The file's text, read so that the program's checklist thread can still rewrite it
+            /// meanwhile (Mono refuses a write to a file this process holds open unshared).</summary>
+            public string Read()
+            {
+                using (var reader = new StreamReader(new FileStream(File, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    return reader.ReadToEnd();
+            }
+
             public void Dispose()
             {
                 Environment.SetEnvironmentVariable("FSUIPC_SIM_FILE", null);
