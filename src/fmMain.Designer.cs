@@ -235,7 +235,7 @@ namespace FlightSimFirstOfcV2
             this.fltsimtimer = new System.Windows.Forms.Timer(this.components);
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.timerFuel = new System.Windows.Forms.Timer(this.components);
-            this.timerPayload2 = new System.Windows.Forms.Timer(this.components);
+            this.timerPayload = new System.Windows.Forms.Timer(this.components);
             this.btnConnectToolStrip = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.txtFlightPhase = new System.Windows.Forms.ToolStripTextBox();
@@ -2549,9 +2549,9 @@ namespace FlightSimFirstOfcV2
             // 
             this.timerFuel.Tick += new System.EventHandler(this.timerFuel_Tick);
             // 
-            // timerPayload2
+            // timerPayload
             // 
-            this.timerPayload2.Tick += new System.EventHandler(this.timerPayload2_Tick);
+            this.timerPayload.Tick += new System.EventHandler(this.timerPayload_Tick);
             // 
             // btnConnectToolStrip
             // 
@@ -2913,7 +2913,7 @@ namespace FlightSimFirstOfcV2
         private System.Windows.Forms.CheckBox chkLanding;
         private System.Windows.Forms.CheckBox chkTaxi;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private System.Windows.Forms.Timer timerPayload2;
+        private System.Windows.Forms.Timer timerPayload;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStrip toolStrip2;

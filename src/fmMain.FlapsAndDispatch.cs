@@ -159,9 +159,9 @@ namespace FlightSimFirstOfcV2
         // Acft Payload
         private void btnRandomPayload_Click(object sender, EventArgs e)
         {
-            // A running timerPayload2 means a loading operation is in progress. A new random
+            // A running timerPayload means a loading operation is in progress. A new random
             // payload would replace values it is still using.
-            if (!timerPayload2.Enabled)
+            if (!timerPayload.Enabled)
             {
                 Utility.ResetNUDvalue(grpDispPayload);
                 randomAcftPayload();

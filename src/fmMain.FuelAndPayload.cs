@@ -38,11 +38,11 @@ namespace FlightSimFirstOfcV2
                 {
                     // A new timer is created and subscribed on each call. Any timer from an
                     // earlier call is not stopped here.
-                    timerPayload2 = new System.Windows.Forms.Timer();
+                    timerPayload = new System.Windows.Forms.Timer();
 
-                    timerPayload2.Tick += new EventHandler(timerPayload2_Tick);
-                    timerPayload2.Interval = 1000;
-                    timerPayload2.Start();
+                    timerPayload.Tick += new EventHandler(timerPayload_Tick);
+                    timerPayload.Interval = 1000;
+                    timerPayload.Start();
 
                     if (payloadLoaded == false)
                         Classes.Utility.InformationMessage("Boarding Aircraft " + Classes.FlightSimValues.acftTailNumber.Value + ".  The boarding agent will provide updates via the ACARS GRND option.");
@@ -77,11 +77,11 @@ namespace FlightSimFirstOfcV2
                     // one second, so the tick handler's count still reaches its completion check.
                     cargoCountdown = Math.Max(1, Classes.Dispatcher.totalPayload / 39);
 
-                    timerPayload2 = new System.Windows.Forms.Timer();
+                    timerPayload = new System.Windows.Forms.Timer();
 
-                    timerPayload2.Tick += new EventHandler(timerPayload2_Tick);
-                    timerPayload2.Interval = 1000;
-                    timerPayload2.Start();
+                    timerPayload.Tick += new EventHandler(timerPayload_Tick);
+                    timerPayload.Interval = 1000;
+                    timerPayload.Start();
 
                     if (payloadLoaded == false)
                         Classes.Utility.InformationMessage("Loading Freight on Aircraft " + Classes.FlightSimValues.acftTailNumber.Value + ".  Ground Ops will provide updates via the ACARS GRND option.");
@@ -134,7 +134,7 @@ namespace FlightSimFirstOfcV2
         /// Drives both passenger and cargo ground operations. payloadLoaded picks the direction:
         /// when true, the aircraft is unloaded; when false, it is loaded.
         /// </summary>
-        private void timerPayload2_Tick(object sender, EventArgs e)
+        private void timerPayload_Tick(object sender, EventArgs e)
         {
             paxTickCount++;
             // Toggling Enabled off and back on forces the ACARS text box to refresh on each tick.
@@ -167,7 +167,7 @@ namespace FlightSimFirstOfcV2
                         currentPaxLoaded = 0;
 
                         Classes.ACARS.grndOpsPayload = currentPaxLoaded.ToString() + "/" + Classes.Dispatcher.pax;
-                        timerPayload2.Enabled = false;
+                        timerPayload.Enabled = false;
                         payloadLoaded = false;
                         btnLoadPayload.Text = "Load Payload";
                         Classes.Utility.MessageBeep();
@@ -180,7 +180,7 @@ namespace FlightSimFirstOfcV2
                 // The Enabled check is needed because the block above may have just finished
                 // deboarding and set payloadLoaded to false. Without it, boarding would start on
                 // the same tick.
-                if (payloadLoaded == false && timerPayload2.Enabled == true)
+                if (payloadLoaded == false && timerPayload.Enabled == true)
                 {
                     if (paxTickCount == randomPayloadTime)
                     {
@@ -200,7 +200,7 @@ namespace FlightSimFirstOfcV2
                         paxTickCount = 0;
                         cargoCountdown = 0;
                         randomPayloadTime = 0;
-                        timerPayload2.Enabled = false;
+                        timerPayload.Enabled = false;
                         payloadLoaded = true;
                         btnLoadPayload.Text = "Unload Payload";
                         Classes.Utility.MessageBeep();
@@ -226,7 +226,7 @@ namespace FlightSimFirstOfcV2
                         paxTickCount = 0;
                         cargoCountdown = 0;
                         randomPayloadTime = 0;
-                        timerPayload2.Enabled = false;
+                        timerPayload.Enabled = false;
                         payloadLoaded = false;
                         btnLoadPayload.Text = "Load Payload";
                         Classes.Utility.MessageBeep();
@@ -236,14 +236,14 @@ namespace FlightSimFirstOfcV2
 
                     // As in the passenger branch, the Enabled check stops the unload-complete path
                     // from running straight into the load-complete path on the same tick.
-                    if (payloadLoaded == false && timerPayload2.Enabled == true)
+                    if (payloadLoaded == false && timerPayload.Enabled == true)
                     {
                         if (Classes.Dispatcher.suppressPayload == 0)
                             Classes.Dispatcher.LoadAcftPayloadPreFlight();
                         paxTickCount = 0;
                         cargoCountdown = 0;
                         randomPayloadTime = 0;
-                        timerPayload2.Enabled = false;
+                        timerPayload.Enabled = false;
                         payloadLoaded = true;
                         btnLoadPayload.Text = "Unload Payload";
                         Classes.Utility.MessageBeep();

@@ -103,9 +103,9 @@ namespace FlightSimFirstOfcV2
 
         private void loadPayloadNowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // timerPayload2 drives the timed passenger or cargo loading. It is the only sign that
+            // timerPayload drives the timed passenger or cargo loading. It is the only sign that
             // a payload operation is in progress.
-            if (timerPayload2.Enabled)
+            if (timerPayload.Enabled)
             {
                 // payloadLoaded guards against writing the payload twice, and suppressPayload
                 // blocks the write completely. The counters and the ACARS ground-ops text below
@@ -123,7 +123,7 @@ namespace FlightSimFirstOfcV2
                 randomPayloadTime = 0;
                 currentPaxLoaded = payloadLoaded ? Classes.Dispatcher.pax : 0;
                 btnLoadPayload.Text = payloadLoaded ? "Unload Payload" : "Load Payload";
-                timerPayload2.Enabled = false;
+                timerPayload.Enabled = false;
                 Classes.ACARS.grndOpsPayload = "";
                 Classes.ACARS.grrndOpsMsg = "";
 
@@ -136,7 +136,7 @@ namespace FlightSimFirstOfcV2
 
         private void unloadPayloadNowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (timerPayload2.Enabled)
+            if (timerPayload.Enabled)
             {
                 // Payload values are reset only when a load was applied earlier; otherwise only
                 // the timer and counters are cleared.
@@ -150,7 +150,7 @@ namespace FlightSimFirstOfcV2
                 randomPayloadTime = 0;
                 currentPaxLoaded = 0;
                 btnLoadPayload.Text = "Load Payload";
-                timerPayload2.Enabled = false;
+                timerPayload.Enabled = false;
                 Classes.ACARS.grndOpsPayload = "";
                 Classes.ACARS.grrndOpsMsg = "";
             }
@@ -712,7 +712,7 @@ namespace FlightSimFirstOfcV2
                 // The ACARS ground-ops message is cleared before the timer check, so the message
                 // goes even when the request is then refused.
                 Classes.ACARS.grrndOpsMsg = "";
-                if (timerPayload2.Enabled == false)
+                if (timerPayload.Enabled == false)
                 {
                     // The load routine is chosen by the exact payloadtype string. Any value other
                     // than "passenger" or "cargo" does nothing and shows no message.

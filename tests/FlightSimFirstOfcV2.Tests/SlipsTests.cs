@@ -120,7 +120,7 @@ namespace FlightSimFirstOfcV2.Tests
             Ui.Get<ToolStripMenuItem>(form, "loadPayloadNowToolStripMenuItem").PerformClick();
             Assert.Equal("Unload Payload", load.Text);
             Ui.Answer(load.PerformClick, "Yes");
-            Ui.Answer(() => Ui.Call(form, "timerPayload2_Tick", null, EventArgs.Empty));
+            Ui.Answer(() => Ui.Call(form, "timerPayload_Tick", null, EventArgs.Empty));
             Assert.Equal("Load Payload", load.Text);
             Ui.Answer(load.PerformClick, "Yes");
             Ui.Get<ToolStripMenuItem>(form, "loadPayloadNowToolStripMenuItem").PerformClick();
